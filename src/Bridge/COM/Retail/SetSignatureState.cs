@@ -1,0 +1,43 @@
+/*
+ * Converts a terminal signature state between this COM-visible SignatureState enum and the
+ * service's own SignatureState. MapFromSource reads a service object late-bound, MapToSource
+ * builds a new one, and MapToEmptySource fills and returns one the caller supplies.
+ */
+using ZENRIVAN.Terminal.Link.Bridge.Service;
+using System;
+using System.Runtime.InteropServices;
+
+namespace ZENRIVAN.Terminal.Link.Bridge.COM.Retail
+{
+    [ComVisible(true)]
+    [Guid("029c3596-9dd0-4d05-8058-4bb2c72ab9ff")]
+    [ClassInterface(ClassInterfaceType.None)]
+    public class SetSignatureState : ISetSignatureState
+    {
+        public SignatureState State { get; set; }
+
+        public void MapFromSource(dynamic source)
+        {
+            if (source == null)
+            {
+                Logging.Instance.Error($"Type SetSignatureState MapFromSource source object is null.");
+                return;
+            }
+
+            // The value is converted by member name, not by number, so both enums must share
+            // names; a name with no match here makes Enum.Parse throw.
+            this.State = (SignatureState)Enum.Parse(typeof(SignatureState), source.State.ToString());
+        }
+
+        public Service.SetSignatureState MapToSource() => new Service.SetSignatureState
+        {
+            State = (Service.SignatureState)Enum.Parse(typeof(Service.SignatureState), State.ToString()),
+        };
+
+        public object MapToEmptySource(dynamic source)
+        {
+            source.State = Enum.Parse(source.State.GetType(), this.State.ToString());
+            return source;
+        }
+    }
+}

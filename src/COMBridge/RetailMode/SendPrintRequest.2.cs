@@ -1,0 +1,39 @@
+using System;
+using System.Linq;
+using System.Reflection;
+
+namespace ZENRIVAN.Terminal.Link.COMBridge.RetailMode
+{    
+    public class SendPrintRequest : ISendPrintRequest
+    {
+        #region Variables
+        private String _buffer;
+        private String _terminalId;
+        #endregion
+
+        #region Properties
+        public String Buffer
+        {
+            get { return _buffer; }
+            set { _buffer = value; }
+        }
+
+        public String TerminalId
+        {
+            get { return _terminalId; }
+            set { _terminalId = value; }
+        }
+        #endregion
+
+        #region "Interface ISendPrintRequest"
+        public void MapFromSource(Object source)
+        {
+            if (source == null) return;
+
+            // For all of the target object fields get data from the source object
+            GetType().InvokeMember("Buffer", BindingFlags.SetProperty, null, this, new Object[] { source.GetType().InvokeMember("Buffer", BindingFlags.GetProperty, null, source, new Object[] { }) });
+            GetType().InvokeMember("TerminalId", BindingFlags.SetProperty, null, this, new Object[] { source.GetType().InvokeMember("TerminalId", BindingFlags.GetProperty, null, source, new Object[] { }) });
+        }
+        #endregion
+    }
+}

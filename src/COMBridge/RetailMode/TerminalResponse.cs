@@ -1,0 +1,13 @@
+/*
+ * Implements ITerminalResponse, with a MapFromSource that takes its source as a plain object.
+ */
+using ZENRIVAN.Terminal.Link.COMBridge.RetailMode;
+using PSTerminalLinkLib.Data;
+
+namespace ZENRIVAN.Terminal.Link.COMBridge.RetailMode
+{
+    public class TerminalResponse : ITerminalResponse
+    {
+        public void MapFromSource(object source) { }
+    }
+}
