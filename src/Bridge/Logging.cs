@@ -1,3 +1,11 @@
+/*
+ * Writes leveled, timestamped entries to a single text file and keeps that file bounded by line
+ * count and by age. The constructor reads the size cap and level from app settings and counts the
+ * existing lines; Initalize later replaces the level and path. Every write takes a process-wide
+ * lock, moves the file aside once it is more than a day old, trims the oldest lines when the cap
+ * would be exceeded, then appends. Any file error is swallowed, so logging never throws into the
+ * calling code.
+ */
 using System;
 using System.Diagnostics;
 using System.IO;
@@ -8,7 +16,7 @@ using ZENRIVAN.Terminal.Link.Bridge.Service;
 
 namespace ZENRIVAN.Terminal.Link.Bridge
 {
-    internal class Logging
+    internal partial class Logging
     {
         #region Class Fields
         private const double ShrinkPercent = 0.25;
@@ -21,6 +29,9 @@ namespace ZENRIVAN.Terminal.Link.Bridge
         private int _lineCount;
         private int _shrinkLines;
         private LogLevel _level;
+        /// <summary>
+        /// Starts at 1 and is incremented before use, so the first entry is numbered 2.
+        /// </summary>
         private int _sequenceNumber = 1;
         #endregion
 
@@ -37,6 +48,8 @@ namespace ZENRIVAN.Terminal.Link.Bridge
             _pathToLog = "Logging.txt";
             _maxSizeOfLog = PSAppSettings.Get("MaxSizeOfLog", 10000);
             _level = PSAppSettings.Get("LogLevel", LogLevel.ERROR);
+            // Debug logging gets ten times the room only when the cap was left at its default,
+            // e.g. 10000 lines become 100000. An explicit setting is kept as given.
             if (_level == LogLevel.DEBUG && _maxSizeOfLog == 10000)
             {
                 _maxSizeOfLog *= 10;
@@ -47,6 +60,8 @@ namespace ZENRIVAN.Terminal.Link.Bridge
                 _lineCount = GetLineCount();
             }
             
+            // Trimming removes an extra quarter of the cap so it does not run on every write, e.g.
+            // 2500 lines for a cap of 10000.
             _shrinkLines = (int)(_maxSizeOfLog * ShrinkPercent);
         }
         #endregion
@@ -60,6 +75,8 @@ namespace ZENRIVAN.Terminal.Link.Bridge
 
         private void WriteToLog(LogLevel level, string message)
         {
+            // Filtering relies on the enum's numeric order: an entry is written when its level is
+            // at or above the configured one.
             if (level >= _level)
             {
                 BulkWriteToLog(PrepareForWrite(level, message));
@@ -70,11 +87,15 @@ namespace ZENRIVAN.Terminal.Link.Bridge
         {
             int sequenceNumber = Interlocked.Increment(ref _sequenceNumber);
 
+            // The recorded method is read two frames up, so which method appears depends on the
+            // exact call chain through WriteToLog. Adding or removing a layer shifts it.
             StackFrame sf = new StackFrame(2);
             MethodBase info = sf.GetMethod();
             Type type = info.DeclaringType;
             string methodName = info.Name;
             string classMethod =  string.Format("{0}.{1}", type, methodName);
+            // INFO is one character shorter than the other level names, so the extra space keeps
+            // the columns aligned.
             string levelStr = level == LogLevel.INFO ? level.ToString() + " " : level.ToString();
             string toLog = "Client: " + levelStr + " " + sequenceNumber.ToString() + " - " + DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss.fff") + " - [{0}][{1}]" + Environment.NewLine;
 
@@ -99,10 +120,16 @@ namespace ZENRIVAN.Terminal.Link.Bridge
                             _lineCount = 0;
                         }
 
+                        // The template already ends in a newline and WriteLine adds another. A
+                        // one-line message therefore counts as 2 here and lands as a text line
+                        // plus a blank line, which matches what ReadAllLines counts later.
                         int writeLines = GetLineCount(message);
                         if (_lineCount + writeLines > _maxSizeOfLog)
                         {
                             var strged = File.ReadAllLines(_pathToLog);
+                            // Example: with a cap of 10000, 10000 lines held, 2 incoming and a
+                            // shrink of 2500, start is 2502. That leaves 7498 lines, and 7500
+                            // after the append.
                             var linesToSkip = Math.Max(_lineCount + writeLines - _maxSizeOfLog + _shrinkLines, 0);
                             File.WriteAllLines(_pathToLog, strged.Skip(linesToSkip).ToArray());
                             _lineCount = _lineCount - linesToSkip;
@@ -141,6 +168,9 @@ namespace ZENRIVAN.Terminal.Link.Bridge
                         DateTime creationTime = File.GetCreationTime(_pathToLog);
                         DateTime time = DateTime.Now;
                         double dif = (time - creationTime).TotalDays;
+                        // A file older than one day is renamed with a timestamp suffix in the form
+                        // name_yyyy_MM_dd_HH_mm_ss plus the extension, and a fresh empty file takes
+                        // the original name.
                         if (dif > 1)
                         {
                             string newFile = Path.Combine(Path.GetDirectoryName(_pathToLog), Path.GetFileNameWithoutExtension(_pathToLog) + "_" + DateTime.Now.ToString("yyyy_MM_dd_HH_mm_ss") + Path.GetExtension(_pathToLog));
@@ -149,6 +179,9 @@ namespace ZENRIVAN.Terminal.Link.Bridge
                             if (!File.Exists(_pathToLog))
                             {
                                 File.Create(_pathToLog).Close();
+                                // Windows can give a file recreated under a just-renamed name the old
+                                // creation time, which would make the next write rotate again. Setting
+                                // the time explicitly prevents that.
                                 File.SetCreationTime(_pathToLog, DateTime.Now);
                                 return true;
                             }
