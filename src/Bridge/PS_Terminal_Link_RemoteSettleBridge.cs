@@ -1,77 +1,91 @@
+/*
+ * Exposes one process-wide connection to the remote-settlement terminal service. Subscribe
+ * configures logging from the application settings, builds or rebuilds the duplex client around
+ * the shared callback wrapper, and sends the subscription. SetCallback routes the service's
+ * callbacks to the application's handler through that wrapper. Unsubscribe and Ping use the client
+ * that Subscribe created, so they need a prior Subscribe call.
+ */
 using System;
-using System.ServiceModel;
 using ZENRIVAN.Terminal.Link.Bridge.RemoteSettleTerminalService;
+using System.ServiceModel;
 
 namespace ZENRIVAN.Terminal.Link.Bridge
 {
     public sealed class PS_Terminal_Link_RemoteSettleBridge : IPS_Terminal_Link_RemoteSettleBridge, IDisposable
     {
-        #region Instance Variable(s)
         private WrapperCallback_RemoteSettle _callback;
         private RemoteSettleTerminalServiceClient client;
-        #endregion
 
-        #region Public Member(s)
-        public bool Authenticated { get; set; }
-        #endregion
+        public bool Authenticated
+        {
+            get;
+            set;
+        }
 
-        #region Public Method(s)
-        /// <summary>
-        /// The PS_Terminal_Link_RemoteSettleBridge object as singleton object
-        /// </summary>
         public static PS_Terminal_Link_RemoteSettleBridge Instance
         {
-            get { return Nested_PS_Terminal_Link_RemoteSettleBridge.Instance; }
+            get
+            {
+                return Nested_PS_Terminal_Link_RemoteSettleBridge.Instance;
+            }
         }
-        #endregion
 
-        #region Constructor
+        /// <summary>
+        /// The callback wrapper is made once and outlives any rebuilt client, so a handler set
+        /// through SetCallback stays registered across reconnects.
+        /// </summary>
         private PS_Terminal_Link_RemoteSettleBridge()
         {
             _callback = new WrapperCallback_RemoteSettle();
         }
-        #endregion
 
-        #region IPS_Terminal_Link Implementations
         public SubscriptionResultTypes Subscribe(AuthenticationDetails authenticationDetails, TerminalConfiguration terminalConfig, ApplicationConfiguration appConfig)
         {
-            SubscriptionResultTypes retType = SubscriptionResultTypes.TerminalInitializationFailed;
+            SubscriptionResultTypes result = SubscriptionResultTypes.TerminalInitializationFailed;
+
             try
             {
+                // Runs first so every later entry goes to the configured level and path. An
+                // unknown level name throws here, and the outer catch then returns
+                // TerminalInitializationFailed.
                 Logging.Instance.Initalize(appConfig.LogLevel.ToString(), appConfig.PathToLog);
                 Logging.Instance.Debug(string.Empty);
-
                 if (string.IsNullOrEmpty(terminalConfig.TerminalId))
                 {
                     terminalConfig.TerminalId = authenticationDetails.SerialNumber;
                 }
+
+                // An existing client is reused unless its channel has faulted, e.g. after a
+                // communication error, in which case a new one is built.
                 if (client == null || client.State == CommunicationState.Faulted)
                 {
                     client = PS_Terminal_Utils.GetClient(_callback, appConfig.ServiceHostName);
                     _callback.Service = client;
                 }
+
                 try
                 {
-                    retType = client.Subscribe(terminalConfig, appConfig);
+                    result = client.Subscribe(terminalConfig, appConfig);
                 }
                 catch (Exception ex)
                 {
                     Logging.Instance.Error("Subscribe Call Failure: " + ex.ToString());
                 }
+                Logging.Instance.Debug("Terminal initialisation " + result.ToString());
 
-                Logging.Instance.Debug("Terminal initialisation " + retType.ToString());
-
-                if (retType != SubscriptionResultTypes.TerminalInitializationFailed && retType != SubscriptionResultTypes.AlreadySubscribed)
+                // Every other outcome the service reports collapses to Authorized, so callers see
+                // only failed, already subscribed or authorized.
+                if (result != SubscriptionResultTypes.TerminalInitializationFailed && result != SubscriptionResultTypes.AlreadySubscribed)
                 {
-                    retType = SubscriptionResultTypes.Authorized;
-                    Logging.Instance.Debug("Terminal authenticated " + retType.ToString());
+                    result = SubscriptionResultTypes.Authorized;
+                    Logging.Instance.Debug("Terminal authenticated " + result.ToString());
                 }
             }
-            catch (Exception e)
+            catch (Exception ex)
             {
-                Logging.Instance.Error("Subscribe Failure: " + e.ToString());
+                Logging.Instance.Error("Subscribe Failure: " + ex.ToString());
             }
-            return retType;
+            return result;
         }
 
         public UnsubscribeResultTypes Unsubscribe()
@@ -89,24 +103,20 @@ namespace ZENRIVAN.Terminal.Link.Bridge
         {
             client.Ping();
         }
-        #endregion
 
-        #region IDisposable Members
         public void Dispose()
         {
         }
-        #endregion
 
-        #region Nested Supplementary Classes(s)
         private class Nested_PS_Terminal_Link_RemoteSettleBridge
         {
-            internal static readonly PS_Terminal_Link_RemoteSettleBridge Instance;
+            internal static readonly PS_Terminal_Link_RemoteSettleBridge Instance = new PS_Terminal_Link_RemoteSettleBridge();
 
-            static Nested_PS_Terminal_Link_RemoteSettleBridge()
-            {
-                Instance = new PS_Terminal_Link_RemoteSettleBridge();
-            }
+            /// <summary>
+            /// The empty static constructor keeps the instance from being built before Instance is
+            /// first read.
+            /// </summary>
+            static Nested_PS_Terminal_Link_RemoteSettleBridge() { }
         }
-        #endregion
     }
 }

@@ -1,4 +1,9 @@
+/*
+ * Groups a subscription's result with the authentication, terminal and application settings sent
+ * with it, as plain settable properties.
+ */
 using ZENRIVAN.Terminal.Link.Bridge.Service;
+using System.ServiceModel;
 
 namespace ZENRIVAN.Terminal.Link.Bridge
 {

@@ -1,3 +1,12 @@
+/*
+ * Forwards remote-settlement callbacks from the terminal service to a handler the application
+ * registers through SetCallback, so failures in that handler never travel back over the duplex
+ * channel. Each override logs its entry at debug level and calls the same method on the stored
+ * handler. On any exception it logs the error and returns a fixed fallback instead: an empty
+ * station list, an unconfirmed lock, an empty receipt, or nothing for the void calls. SetCallback
+ * must run before the service calls in. Until then the null handler throws, and the same catch
+ * turns that into the fallback.
+ */
 using System;
 using System.Linq;
 using System.ServiceModel;
@@ -5,48 +14,56 @@ using ZENRIVAN.Terminal.Link.Bridge.RemoteSettleTerminalService;
 
 namespace ZENRIVAN.Terminal.Link.Bridge
 {
+    /// <summary>
+    /// Callbacks are not posted to a UI synchronization context, so they run on WCF worker threads.
+    /// Reentrant mode handles one at a time but lets the handler call back out to the service while
+    /// a callback is in progress.
+    /// </summary>
     [CallbackBehavior(ConcurrencyMode = ConcurrencyMode.Reentrant, UseSynchronizationContext = false)]
-    internal class WrapperCallback_RemoteSettle : PS_Terminal_Link_RemoteSettle_Callback
+    internal partial class WrapperCallback_RemoteSettle : PS_Terminal_Link_RemoteSettle_Callback
     {
-        #region Instance Variable(s)
         private PS_Terminal_Link_RemoteSettle_Callback _clientCallback;
-        #endregion
 
-        #region IPS_Terminal_Link_Callback Implementations
         public override RemoteStationList GetRemoteStationList(RemoteStationListRequest request)
         {
             Logging.Instance.Debug(string.Empty);
-            RemoteStationList remoteStationList = null;
+            RemoteStationList res = null;
             try
             {
-                remoteStationList = _clientCallback.GetRemoteStationList(request);                
+                res = _clientCallback.GetRemoteStationList(request);
             }
             catch (Exception ex)
             {
-                remoteStationList = new RemoteStationList();
+                res = new RemoteStationList();
                 Logging.Instance.Error(ex.ToString());
             }
-            if (remoteStationList.Stations.Count() > 50)
-                remoteStationList.Stations = remoteStationList.Stations.Take(50).ToArray();
-            return remoteStationList;
+
+            // Lists longer than 50 stations are cut to their first 50, e.g. 73 become 50. A null
+            // result or null Stations passes through unchanged.
+            if (res != null && res.Stations != null && res.Stations.Count() > 50)
+            {
+                res.Stations = res.Stations.Take(50).ToArray();
+            }
+            return res;
         }
 
         public override RemoteStationBillResponse RemoteStationLock(RemoteStationLockRequest request)
         {
             Logging.Instance.Debug(string.Empty);
-            RemoteStationBillResponse response = null;
+            RemoteStationBillResponse res = null;
+
             try
             {
-                response = _clientCallback.RemoteStationLock(request);
+                res = _clientCallback.RemoteStationLock(request);
             }
             catch (Exception ex)
             {
-                response = new RemoteStationBillResponse();
-                response.Confirmation = Confirmation.NotConfirmed;
+                res = new RemoteStationBillResponse() { Confirmation = Confirmation.NotConfirmed };
                 Logging.Instance.Error(ex.ToString());
             }
-            return response;
+            return res;
         }
+
         public override void RemoteStationUnLock(RemoteStationLockRequest request)
         {
             Logging.Instance.Debug(string.Empty);
@@ -63,22 +80,25 @@ namespace ZENRIVAN.Terminal.Link.Bridge
         public override Receipt GetReceipt(ReceiptRequest request)
         {
             Logging.Instance.Debug(string.Empty);
-            Receipt receipt = null;
+            Receipt res = null;
+
             try
             {
-                receipt = _clientCallback.GetReceipt(request);
+                res = _clientCallback.GetReceipt(request);
             }
             catch (Exception ex)
             {
-                receipt = new Receipt();
+                res = new Receipt();
                 Logging.Instance.Error(ex.ToString());
             }
-            return receipt;
+
+            return res;
         }
 
         public override void RemoteStationOutcome(TransactionFinalize outcome)
         {
             Logging.Instance.Debug(string.Empty);
+
             try
             {
                 _clientCallback.RemoteStationOutcome(outcome);
@@ -88,6 +108,7 @@ namespace ZENRIVAN.Terminal.Link.Bridge
                 Logging.Instance.Error(ex.ToString());
             }
         }
+
         public override void RemoteStationEOD(EODReport eodReport)
         {
             Logging.Instance.Debug(string.Empty);
@@ -100,22 +121,20 @@ namespace ZENRIVAN.Terminal.Link.Bridge
                 Logging.Instance.Error(ex.ToString());
             }
         }
-        #endregion
 
-        #region Public Method(s)
         public void SetCallback(PS_Terminal_Link_RemoteSettle_Callback clientCallback)
         {
-            if (clientCallback != null)
+            if (clientCallback == null)
             {
-                _clientCallback = clientCallback;
+                string error = "Callback object is NULL.";
+                Logging.Instance.Error(error);
+                throw new System.ArgumentNullException("clientCallback", error);
             }
             else
             {
-                string msg = "Callback object is NULL.";
-                Logging.Instance.Error(msg);
-                throw new ArgumentNullException("clientCallback", msg);
+
+                _clientCallback = clientCallback;
             }
         }
-        #endregion
     }
 }

@@ -21,18 +21,48 @@ namespace ZENRIVAN.Terminal.Link.Bridge.COM.RemoteSettle
     [ComVisible(true)]
     public class TransactionFinalize : ITransactionFinalize
     {
+        /// <summary>
+        /// Special AuthCode used in cancellation
+        /// Can be one of the following if this
+        /// Transaction is used as input parameter
+        /// in PerformCancellation
+        /// PreAuth - Cancel PreAuth by PreAuthCode
+        /// InternalSale - Cancel Sale/Refund by PosTxnId
+        /// ExternalSale - Cancel Sale/Refund by ReferenceNo
+        /// ExternalOriginalSale - Cancel Sale/Refund by UCI + (RetrievalReferenceNumber or ReferenceNumber) + ExpiryDate
+        /// </summary>
         public string AuthCode { get; set; }
 
+        /// <summary>
+        /// Base Currency in which Transaction has been processed
+        /// </summary>
         public string Currency { get; set; }
 
+        /// <summary>
+        /// GratuityAmount
+        /// </summary>
         public int GratuityAmount { get; set; }
 
+        /// <summary>
+        /// InitialCovers
+        /// </summary>
         public int InitialCovers { get; set; }
 
+        /// <summary>
+        /// Input Type - Swiped, Key Entered, EMV
+        /// </summary>
         public InputType InputType { get; set; }
 
+        /// <summary>
+        /// Flag if this is a SplitBill transaction
+        /// It has been split into multiple transactions
+        /// Used when reprinting the receipts
+        /// </summary>
         public bool IsSplitBill { get; set; }
 
+        /// <summary>
+        /// OriginalAmount with Cash Discount
+        /// </summary>
         public int OriginalAmount { get; set; }
 
         public string PaymentType { get; set; }
@@ -43,14 +73,31 @@ namespace ZENRIVAN.Terminal.Link.Bridge.COM.RemoteSettle
         /// </summary>
         public ISplitBillTransactionsWrapper SplitBillTransactions { get; set; }
 
+        /// <summary>
+        /// SplitBill type
+        /// </summary>
         public SplitType SplitType { get; set; }
 
+        /// <summary>
+        /// Status of the transaction
+        /// </summary>
         public TransactionResponse Status { get; set; }
 
         public string TransactionType { get; set; }
 
+        /// <summary>
+        /// UnpaidAmount in a SplitBill Transaction
+        /// could be Zero
+        /// </summary>
         public int UnpaidAmount { get; set; }
 
+        /// <summary>
+        /// Terminal which processed this transaction
+        /// used in multiple terminal environments and
+        /// used to identify the correct terminal for
+        /// performing CompleteBalancePayment and PerformFullVoid
+        /// of open unpaid transactions
+        /// </summary>
         public string TerminalId { get; set; }
 
         /// <summary>
