@@ -1,6 +1,5 @@
 using System;
 using System.Runtime.InteropServices;
-using Panini.Tool.EdcClientConsole;
 using ZENRIVAN.Terminal.Link.Bridge.RemoteSettleTerminalService;
 
 namespace ZENRIVAN.Terminal.Link.Bridge.COM.RemoteSettle

@@ -19,7 +19,7 @@ namespace ZENRIVAN.Terminal.Link.Bridge.COM.RemoteSettle
   /// while it is making an outgoing call.
   /// </summary>
   [CallbackBehavior(ConcurrencyMode = System.ServiceModel.ConcurrencyMode.Reentrant)]
-  internal class RemoteSettleCallbackCOMProxy : RemoteSettleTerminalService.PS_Terminal_Link_RemoteSettle_Callback
+  internal class RemoteSettleCallbackCOMProxy : PS_Terminal_Link_RemoteSettle_Callback
   {
     /// <summary>
     /// Typed COM client. When non-null it takes precedence over comCallback1_1 in every method.

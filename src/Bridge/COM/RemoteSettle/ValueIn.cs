@@ -1,6 +1,5 @@
 using System;
 using System.Linq;
-using PS.Library.CSharp.Runtime.InteropServices;
 using System.Runtime.InteropServices;
 using ZENRIVAN.Terminal.Link.Bridge.RemoteSettleTerminalService;
 
