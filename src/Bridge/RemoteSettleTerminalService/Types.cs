@@ -23,25 +23,25 @@ namespace ZENRIVAN.Terminal.Link.Bridge.RemoteSettleTerminalService
 
     public interface IPS_Terminal_Link_RemoteSettle_Callback
     {
-        [OperationContract]
+        [OperationContract(Action = "http://ZENRIVAN.Terminal.Link/IRemoteSettleTerminalService/PingBridge", ReplyAction = "http://ZENRIVAN.Terminal.Link/IRemoteSettleTerminalService/PingBridgeResponse")]
         bool PingBridge();
 
-        [OperationContract]
+        [OperationContract(Action = "http://ZENRIVAN.Terminal.Link/IRemoteSettleTerminalService/GetRemoteStationList", ReplyAction = "http://ZENRIVAN.Terminal.Link/IRemoteSettleTerminalService/GetRemoteStationListResponse")]
         RemoteStationList GetRemoteStationList(RemoteStationListRequest request);
 
-        [OperationContract]
+        [OperationContract(Action = "http://ZENRIVAN.Terminal.Link/IRemoteSettleTerminalService/RemoteStationLock", ReplyAction = "http://ZENRIVAN.Terminal.Link/IRemoteSettleTerminalService/RemoteStationLockResponse")]
         RemoteStationBillResponse RemoteStationLock(RemoteStationLockRequest request);
 
-        [OperationContract]
+        [OperationContract(Action = "http://ZENRIVAN.Terminal.Link/IRemoteSettleTerminalService/RemoteStationUnLock", ReplyAction = "http://ZENRIVAN.Terminal.Link/IRemoteSettleTerminalService/RemoteStationUnLockResponse")]
         void RemoteStationUnLock(RemoteStationLockRequest request);
 
-        [OperationContract]
+        [OperationContract(Action = "http://ZENRIVAN.Terminal.Link/IRemoteSettleTerminalService/GetReceipt", ReplyAction = "http://ZENRIVAN.Terminal.Link/IRemoteSettleTerminalService/GetReceiptResponse")]
         Receipt GetReceipt(ReceiptRequest request);
 
-        [OperationContract]
+        [OperationContract(Action = "http://ZENRIVAN.Terminal.Link/IRemoteSettleTerminalService/RemoteStationOutcome", ReplyAction = "http://ZENRIVAN.Terminal.Link/IRemoteSettleTerminalService/RemoteStationOutcomeResponse")]
         void RemoteStationOutcome(TransactionFinalize outcome);
 
-        [OperationContract]
+        [OperationContract(Action = "http://ZENRIVAN.Terminal.Link/IRemoteSettleTerminalService/RemoteStationEOD", ReplyAction = "http://ZENRIVAN.Terminal.Link/IRemoteSettleTerminalService/RemoteStationEODResponse")]
         void RemoteStationEOD(EODReport eodReport);
     }
 
