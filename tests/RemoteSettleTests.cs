@@ -50,22 +50,33 @@ namespace ZENRIVAN.Terminal.Link.Bridge.Tests
         public void RemoteStationEOD(EODReport eodReport) { Eod = eodReport; }
     }
 
-    public class RemoteSettleTests : IDisposable
+    /// <summary>One stand-in service for the class: the bridge is a singleton and keeps its client.</summary>
+    public class RemoteSettleFixture : IDisposable
     {
-        private readonly RemoteSettleStandIn _service = new RemoteSettleStandIn();
-        private readonly System.ServiceModel.ServiceHost _host;
-        private readonly PS_Terminal_Link_ComRemoteSettleBridge _bridge = new PS_Terminal_Link_ComRemoteSettleBridge();
-        private readonly TableCallback _callback = new TableCallback();
+        public readonly RemoteSettleStandIn Service = new RemoteSettleStandIn();
+        public readonly System.ServiceModel.ServiceHost Host;
 
-        public RemoteSettleTests()
+        public RemoteSettleFixture()
         {
-            _host = Program.Host<RS.IRemoteSettleTerminalService>(_service, 9242);
-            _bridge.SetCallback(_callback);
+            Host = Program.Host<IRemoteSettleStandIn>(Service, 9242);
         }
 
         public void Dispose()
         {
-            _host.Close();
+            Host.Close();
+        }
+    }
+
+    public class RemoteSettleTests : IClassFixture<RemoteSettleFixture>
+    {
+        private readonly RemoteSettleStandIn _service;
+        private readonly PS_Terminal_Link_ComRemoteSettleBridge _bridge = new PS_Terminal_Link_ComRemoteSettleBridge();
+        private readonly TableCallback _callback = new TableCallback();
+
+        public RemoteSettleTests(RemoteSettleFixture fixture)
+        {
+            _service = fixture.Service;
+            _bridge.SetCallback(_callback);
         }
 
         private SubscriptionResultTypes Subscribe()
@@ -78,11 +89,47 @@ namespace ZENRIVAN.Terminal.Link.Bridge.Tests
         public void SubscribePingAndUnsubscribe()
         {
             Assert.Equal(SubscriptionResultTypes.Authorized, Subscribe());
+            Assert.Equal(SubscriptionResultTypes.AlreadySubscribed, Subscribe());
             Assert.Equal("SN-42", _service.TerminalId);
             _bridge.Ping();
             Assert.Equal(UnsubscribeResultTypes.Unsubscribed, _bridge.Unsubscribe());
             Assert.Equal(UnsubscribeResultTypes.NotSubscribed, _bridge.Unsubscribe());
         }
 
+        [Fact]
+        public void ServiceRequestsReachTheCallerAndItsAnswersGoBack()
+        {
+            Subscribe();
+
+            Assert.Equal(new[] { "T1", "T2" }, _service.Stations("7"));
+            var bill = _service.Lock("T1", "7");
+            Assert.Equal(2500, bill.Amount);
+            Assert.Equal("EUR", bill.Currency);
+            Assert.Equal(RS.Confirmation.Confirmed, bill.Confirmation);
+            Assert.Equal(RS.Confirmation.NotConfirmed, _service.Lock("T9", "7").Confirmation);
+
+            var receipt = _service.Receipt();
+            Assert.Equal(RS.ReceiptType.CustomerReceipt, receipt.Type);
+            Assert.Equal("TABLE T1 25.00", receipt.Lines.Single().Text);
+            Assert.Equal(new[] { RS.TextFormat.Bold }, receipt.Lines.Single().Format);
+
+            _service.Pay("T1", 1000);
+            Assert.True(_callback.Outcome.IsSplitBill);
+            Assert.Equal(1500, _callback.Outcome.UnpaidAmount);
+            Assert.Equal(TransactionResponse.Approved, _callback.Outcome.Status);
+            Assert.Equal(1000, _callback.Outcome.SplitBillTransactions.ToArray().Single().Amount);
+            _service.Pay("T1", 1500);
+            Assert.Equal(0, _callback.Outcome.UnpaidAmount);
+
+            _service.Eod();
+            Assert.Equal(2500, _callback.Eod.Total);
+            Assert.Equal(2, _callback.Eod.Transactions.ToArray().Length);
+            Assert.Equal("Card", _callback.Eod.IssuerTotals.ToArray().Single().CardScheme);
+            Assert.Equal("TOTAL 2500", _callback.Eod.Lines.ToArray().Single().Text);
+
+            _service.Unlock("T2", "7");
+            Assert.Equal(new[] { "stations 7", "lock T1", "lock T9", "receipt", "unlock T2" }, _callback.Seen);
+            _bridge.Unsubscribe();
+        }
     }
 }

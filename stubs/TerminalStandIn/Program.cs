@@ -22,7 +22,7 @@ namespace ZENRIVAN.Terminal.Link.StandIn
         public static void Main()
         {
             var remoteSettle = new RemoteSettleStandIn();
-            using (var host = Host<IRemoteSettleTerminalService>(remoteSettle, 9242))
+            using (var host = Host<IRemoteSettleStandIn>(remoteSettle, 9242))
             {
                 Console.WriteLine("RemoteSettle on 9242. Commands: stations | lock <station> | unlock <station> | receipt <station> | pay <station> <amount> | eod | quit");
                 string line;

@@ -12,9 +12,11 @@ using ZENRIVAN.Terminal.Link.Bridge.RemoteSettleTerminalService;
 namespace ZENRIVAN.Terminal.Link.StandIn
 {
     [ServiceBehavior(InstanceContextMode = InstanceContextMode.Single, ConcurrencyMode = ConcurrencyMode.Multiple)]
-    public class RemoteSettleStandIn : IRemoteSettleTerminalService
+    public class RemoteSettleStandIn : IRemoteSettleStandIn
     {
-        private IPS_Terminal_Link_RemoteSettle_Callback _client;
+        private IRemoteSettleRequests _client;
+        private readonly Replies _replies = new Replies();
+        private string _session;
         private readonly Dictionary<string, RemoteStationBillResponse> _locked = new Dictionary<string, RemoteStationBillResponse>();
         private readonly List<TransactionFinalize> _payments = new List<TransactionFinalize>();
 
@@ -22,12 +24,12 @@ namespace ZENRIVAN.Terminal.Link.StandIn
 
         public SubscriptionResultTypes Subscribe(TerminalConfiguration terminalConfig, ApplicationConfiguration appConfig)
         {
-            var callback = OperationContext.Current.GetCallbackChannel<IPS_Terminal_Link_RemoteSettle_Callback>();
-            if (_client != null && ((ICommunicationObject)_client).State == CommunicationState.Opened && callback == _client)
+            if (_client != null && _session == OperationContext.Current.SessionId)
             {
                 return SubscriptionResultTypes.AlreadySubscribed;
             }
-            _client = callback;
+            _client = OperationContext.Current.GetCallbackChannel<IRemoteSettleRequests>();
+            _session = OperationContext.Current.SessionId;
             TerminalId = terminalConfig?.TerminalId;
             return SubscriptionResultTypes.Authorized;
         }
@@ -46,19 +48,26 @@ namespace ZENRIVAN.Terminal.Link.StandIn
         {
         }
 
-        private IPS_Terminal_Link_RemoteSettle_Callback Client
+        public void Reply(System.ServiceModel.Channels.Message reply)
+        {
+            _replies.Add(reply);
+        }
+
+        private IRemoteSettleRequests Client
         {
             get { return _client ?? throw new InvalidOperationException("no client has subscribed"); }
         }
 
         public string[] Stations(string clerk)
         {
-            return Client.GetRemoteStationList(new RemoteStationListRequest { ClerkID = clerk, TerminalId = TerminalId })?.Stations;
+            Client.GetRemoteStationList(new RemoteStationListRequest { ClerkID = clerk, TerminalId = TerminalId });
+            return _replies.Take<RemoteStationList>("GetRemoteStationList")?.Stations;
         }
 
         public RemoteStationBillResponse Lock(string station, string clerk)
         {
-            var bill = Client.RemoteStationLock(new RemoteStationLockRequest { StationID = station, ClerkID = clerk, TerminalId = TerminalId });
+            Client.RemoteStationLock(new RemoteStationLockRequest { StationID = station, ClerkID = clerk, TerminalId = TerminalId });
+            var bill = _replies.Take<RemoteStationBillResponse>("RemoteStationLock");
             if (bill != null && bill.Confirmation == Confirmation.Confirmed)
             {
                 _locked[station] = bill;
@@ -69,12 +78,14 @@ namespace ZENRIVAN.Terminal.Link.StandIn
         public void Unlock(string station, string clerk)
         {
             Client.RemoteStationUnLock(new RemoteStationLockRequest { StationID = station, ClerkID = clerk, TerminalId = TerminalId });
+            _replies.Take<object>("RemoteStationUnLock");
             _locked.Remove(station);
         }
 
         public Receipt Receipt()
         {
-            return Client.GetReceipt(new ReceiptRequest { TerminalId = TerminalId });
+            Client.GetReceipt(new ReceiptRequest { TerminalId = TerminalId });
+            return _replies.Take<Receipt>("GetReceipt");
         }
 
         /// <summary>
@@ -106,6 +117,7 @@ namespace ZENRIVAN.Terminal.Link.StandIn
                 SplitBillTransactions = new[] { new SplitBillTransaction { Amount = amount, PaymentType = "Card", TransactionType = "Sale" } }
             };
             Client.RemoteStationOutcome(outcome);
+            _replies.Take<object>("RemoteStationOutcome");
             if (outcome.Status == TransactionResponse.Approved)
             {
                 _payments.Add(outcome);
@@ -139,6 +151,7 @@ namespace ZENRIVAN.Terminal.Link.StandIn
                 Lines = new[] { new LineItem { LineID = 1, Text = "TOTAL " + total, Format = new[] { TextFormat.Bold } } }
             };
             Client.RemoteStationEOD(report);
+            _replies.Take<object>("RemoteStationEOD");
             _payments.Clear();
             return report;
         }
