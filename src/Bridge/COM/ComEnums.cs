@@ -55,6 +55,9 @@ namespace ZENRIVAN.Terminal.Link.Bridge.COM
     public enum ReportType { XReport, ZReport }
 
     [ComVisible(true)]
+    public enum RequestStatus { Success, Failure }
+
+    [ComVisible(true)]
     public enum DeviceStatus { Connected, Disconnected, Busy }
 
     [ComVisible(true)]

@@ -4,6 +4,7 @@
  */
 namespace ZENRIVAN.Terminal.Link.Bridge.Service
 {
+    using System;
     using System.Runtime.Serialization;
     using System.ServiceModel;
 
@@ -83,5 +84,63 @@ namespace ZENRIVAN.Terminal.Link.Bridge.Service
         [DataMember] public string Buffer { get; set; }
         [DataMember] public Receipt[] Receipts { get; set; }
         [DataMember] public string Status { get; set; }
+    }
+
+    [DataContract(Namespace = "http://schemas.datacontract.org/2004/07/ZENRIVAN.Terminal.Link")]
+    public enum RequestStatus { [EnumMember] Success, [EnumMember] Failure }
+
+    [DataContract(Name = "TransactionDetails", Namespace = "http://schemas.datacontract.org/2004/07/ZENRIVAN.Terminal.Link")]
+    public class TransactionDetails : TerminalRequest
+    {
+        [DataMember] public int CashMax { get; set; }
+        [DataMember] public int Max { get; set; }
+        [DataMember] public string MediumOfExchangeCode { get; set; }
+        [DataMember] public bool ReturnCashStatus { get; set; }
+        [DataMember] public bool Status { get; set; }
+    }
+
+    [DataContract(Name = "TransactionOut", Namespace = "http://schemas.datacontract.org/2004/07/ZENRIVAN.Terminal.Link")]
+    public class TransactionOut : TerminalResponse
+    {
+        [DataMember] public string AcquireAckCode { get; set; }
+        [DataMember] public string AddressOfMerchant1 { get; set; }
+        [DataMember] public string AddressOfMerchant2 { get; set; }
+        [DataMember] public int Amount { get; set; }
+        [DataMember] public int AmountOfCash { get; set; }
+        [DataMember] public int AmountOfGratuity { get; set; }
+        [DataMember] public string ApplicationID { get; set; }
+        [DataMember] public string AuthCode { get; set; }
+        [DataMember] public CardVerificationMethod CardVerificationMethod { get; set; }
+        [DataMember] public string ChipCardFileName { get; set; }
+        [DataMember] public string ChipCardPreferredName { get; set; }
+        [DataMember] public decimal ConversionRate { get; set; }
+        [DataMember] public decimal ConversionRateExponent { get; set; }
+        [DataMember] public int ConvertedAmount { get; set; }
+        [DataMember] public decimal ConvertedAmountExponent { get; set; }
+        [DataMember] public string ConvertedMediumOfExchangeCode { get; set; }
+        [DataMember] public string DateOfExpiration { get; set; }
+        [DataMember] public string DateOfStart { get; set; }
+        [DataMember] public int DiagnosticCodes { get; set; }
+        [DataMember] public int DonationAmount { get; set; }
+        [DataMember] public string GemsNumber { get; set; }
+        [DataMember] public InputType InputType { get; set; }
+        [DataMember] public bool IsConvertedTransaction { get; set; }
+        [DataMember] public bool IsLoyaltyTransaction { get; set; }
+        [DataMember] public string MediumOfExchangeCode { get; set; }
+        [DataMember] public string MerchantID { get; set; }
+        [DataMember] public string MessageFromHost { get; set; }
+        [DataMember] public string MessageID { get; set; }
+        [DataMember] public string NameOfCardScheme { get; set; }
+        [DataMember] public string NameOfMerchant { get; set; }
+        [DataMember] public string PrimaryAccountNumber { get; set; }
+        [DataMember] public string PrimaryAccountNumberSequence { get; set; }
+        [DataMember] public string ReceiptID { get; set; }
+        [DataMember] public int RedeemedAmount { get; set; }
+        [DataMember] public string ReferenceReceipt { get; set; }
+        [DataMember] public string TerminalID { get; set; }
+        [DataMember] public int TotalAmount { get; set; }
+        [DataMember] public DateTime TransactionDate { get; set; }
+        [DataMember] public TransactionResponse TransactionResponse { get; set; }
+        [DataMember] public TransactionType TypeResponse { get; set; }
     }
 }

@@ -8,19 +8,27 @@ using System.Runtime.InteropServices;
 
 namespace ZENRIVAN.Terminal.Link.Bridge.COM.Retail
 {
+    /// <summary>
+    /// COM class that represents a Authentication object.
+    /// </summary>
     [Guid("95991619-eddc-410a-9b72-f332459498be")]
     [ClassInterface(ClassInterfaceType.None)]
     [ComVisible(true)]
     public class AuthenticationDetails : IAuthenticationDetails
     {
+        /// <inheritdoc/>
         public string Password { get; set; }
 
+        /// <inheritdoc/>
         public string SerialNumber { get; set; }
 
+        /// <inheritdoc/>
         public string UserName { get; set; }
 
+        /// <inheritdoc/>
         public string TerminalId { get; set; }
 
+        /// <inheritdoc/>
         public void MapFromSource(dynamic source)
         {
             // A null source only logs an error and returns, so the current property values stay as
@@ -38,6 +46,7 @@ namespace ZENRIVAN.Terminal.Link.Bridge.COM.Retail
             TerminalId = source.TerminalId;
         }
 
+        /// <inheritdoc/>
         public ZENRIVAN.Terminal.Link.Bridge.Service.AuthenticationDetails MapToSource()
         {
             return new ZENRIVAN.Terminal.Link.Bridge.Service.AuthenticationDetails()
@@ -49,6 +58,7 @@ namespace ZENRIVAN.Terminal.Link.Bridge.COM.Retail
             };
         }
 
+        /// <inheritdoc/>
         public object MapToEmptySource(dynamic source)
         {
             // Fills the passed object in place and returns that same instance.

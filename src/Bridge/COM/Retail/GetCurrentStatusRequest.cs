@@ -10,13 +10,23 @@ using System.Runtime.InteropServices;
 
 namespace ZENRIVAN.Terminal.Link.Bridge.COM.Retail
 {
+    /// <summary>
+    /// The GetCurrentStatusRequest class.
+    /// </summary>
     [ClassInterface(ClassInterfaceType.None)]
     [Guid("5ebfc821-6f54-438e-8669-7aa3d099df46")]
     [ComVisible(true)]
     public class GetCurrentStatusRequest : IGetCurrentStatusRequest
     {
+        /// <summary>
+        /// The TerminalId.
+        /// </summary>
         public string TerminalId { get; set; }
 
+        /// <summary>
+        /// The MapFromSource.
+        /// </summary>
+        /// <param name="source">The source object.</param>
         public void MapFromSource(dynamic source)
         {
             // A null source is logged and leaves TerminalId unchanged.
@@ -31,6 +41,10 @@ namespace ZENRIVAN.Terminal.Link.Bridge.COM.Retail
             TerminalId = source.TerminalId;
         }
 
+        /// <summary>
+        /// The MapToSource.
+        /// </summary>
+        /// <returns>The object.</returns>
         public Service.GetCurrentStatusRequest MapToSource()
         {
             var sourceRetails = new Service.GetCurrentStatusRequest
@@ -41,6 +55,11 @@ namespace ZENRIVAN.Terminal.Link.Bridge.COM.Retail
             return sourceRetails;
         }
 
+        /// <summary>
+        /// The MapToEmptySource.
+        /// </summary>
+        /// <param name="source">The source object.</param>
+        /// <returns>The object.</returns>
         public dynamic MapToEmptySource(dynamic source)
         {
             // The property is bound at run time, so a null source or one without a writable

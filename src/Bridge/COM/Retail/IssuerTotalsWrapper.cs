@@ -32,4 +32,48 @@ namespace ZENRIVAN.Terminal.Link.Bridge.COM.Retail
             return _totals.ToArray();
         }
     }
+
+    public class GrandTotal : IGrandTotal
+    {
+        public string CardScheme { get; set; }
+
+        public decimal Refunds { get; set; }
+
+        public decimal Sales { get; set; }
+
+        public decimal Total { get; set; }
+
+        public void MapFromSource(dynamic source)
+        {
+            if (source == null)
+            {
+                Logging.Instance.Error("Type GrandTotal MapFromSource source object is null.");
+                return;
+            }
+            this.CardScheme = source.CardScheme;
+            this.Refunds = source.Refunds;
+            this.Sales = source.Sales;
+            this.Total = source.Total;
+        }
+
+        public ZENRIVAN.Terminal.Link.Bridge.Service.GrandTotal MapToSource()
+        {
+            return new ZENRIVAN.Terminal.Link.Bridge.Service.GrandTotal
+            {
+                CardScheme = this.CardScheme,
+                Refunds = this.Refunds,
+                Sales = this.Sales,
+                Total = this.Total
+            };
+        }
+
+        public dynamic MapToEmptySource(dynamic source)
+        {
+            source.CardScheme = this.CardScheme;
+            source.Refunds = this.Refunds;
+            source.Sales = this.Sales;
+            source.Total = this.Total;
+            return source;
+        }
+    }
 }

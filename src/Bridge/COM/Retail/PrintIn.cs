@@ -5,8 +5,6 @@
  * the caller supplies. Receipts are copied one by one in their original order.
  */
 using ZENRIVAN.Terminal.Link.Bridge.Service;
-using ZENRIVAN.Terminal.Link.Bridge.Service.Retail;
-using ZENRIVAN.Terminal.Link.Bridge.Service.Retail.Response;
 using System;
 using System.Runtime.InteropServices;
 

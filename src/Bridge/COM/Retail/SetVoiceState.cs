@@ -10,15 +10,28 @@ using System.Runtime.InteropServices;
 
 namespace ZENRIVAN.Terminal.Link.Bridge.COM.Retail
 {
+    /// <summary>
+    /// The SetVoiceState class.
+    /// </summary>
     [ClassInterface(ClassInterfaceType.None)]
     [ComVisible(true)]
     [Guid("1ab011ba-a441-4c52-aa6d-e16ceaea0ce0")]
     public class SetVoiceState : ISetVoiceState
     {
+        /// <summary>
+        /// The Code.
+        /// </summary>
         public string Code { get; set; }
 
+        /// <summary>
+        /// The State.
+        /// </summary>
         public VoiceState State { get; set; }
 
+        /// <summary>
+        /// The MapFromSource.
+        /// </summary>
+        /// <param name="source">The source object.</param>
         public void MapFromSource(dynamic source)
         {
             // A null source is logged and leaves Code and State unchanged.
@@ -36,6 +49,10 @@ namespace ZENRIVAN.Terminal.Link.Bridge.COM.Retail
             State = (VoiceState)Enum.Parse(typeof(VoiceState), source.State.ToString());
         }
 
+        /// <summary>
+        /// The MapToSource.
+        /// </summary>
+        /// <returns>The object.</returns>
         public Service.SetVoiceState MapToSource()
         {
             var sourceRetails = new Service.SetVoiceState
@@ -47,6 +64,11 @@ namespace ZENRIVAN.Terminal.Link.Bridge.COM.Retail
             return sourceRetails;
         }
 
+        /// <summary>
+        /// The MapToEmptySource.
+        /// </summary>
+        /// <param name="source">The source object.</param>
+        /// <returns>The object.</returns>
         public dynamic MapToEmptySource(dynamic source)
         {
             source.Code = Code;

@@ -7,13 +7,18 @@ using System.Runtime.InteropServices;
 
 namespace ZENRIVAN.Terminal.Link.Bridge.COM.Retail
 {
+    /// <summary>
+    /// COM class that represents a TerminalConfiguration object.
+    /// </summary>
     [Guid("8c7bc32b-d20c-45f0-9115-07b9088158e8")]
     [ClassInterface(ClassInterfaceType.None)]
     [ComVisible(true)]
     public class TerminalConfiguration : ITerminalConfiguration
     {
+        /// <inheritdoc/>
         public string TerminalId { get; set; }
 
+        /// <inheritdoc/>
         public void MapFromSource(dynamic source)
         {
             // On null, logs and leaves TerminalId unchanged rather than clearing it.
@@ -25,6 +30,7 @@ namespace ZENRIVAN.Terminal.Link.Bridge.COM.Retail
             TerminalId = source.TerminalId;
         }
 
+        /// <inheritdoc/>
         public ZENRIVAN.Terminal.Link.Bridge.Service.TerminalConfiguration MapToSource()
         {
             return new ZENRIVAN.Terminal.Link.Bridge.Service.TerminalConfiguration()
@@ -33,6 +39,7 @@ namespace ZENRIVAN.Terminal.Link.Bridge.COM.Retail
             };
         }
 
+        /// <inheritdoc/>
         public object MapToEmptySource(dynamic source)
         {
             // Writes onto the given object and returns it, so callers get back the instance they
