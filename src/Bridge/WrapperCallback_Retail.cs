@@ -1,17 +1,26 @@
+/*
+ * Wraps the application's retail callback handler so that signature checks, voice authorisations,
+ * print requests and status notices from the terminal service reach it. Any exception the handler
+ * throws is logged and absorbed here rather than returned over the duplex channel. The handler is
+ * stored by SetCallBack, which rejects null. Before that, each call fails on the null handler and
+ * takes the same logged fallback path.
+ */
 using System;
 using System.ServiceModel;
+
 using ZENRIVAN.Terminal.Link.Bridge.Service;
 
 namespace ZENRIVAN.Terminal.Link.Bridge
 {
+    /// <summary>
+    /// WCF dispatches these callbacks on its own threads, not the application's synchronization
+    /// context, and reentrancy lets a handler call the service during a callback.
+    /// </summary>
     [CallbackBehavior(ConcurrencyMode = ConcurrencyMode.Reentrant, UseSynchronizationContext = false)]
-    internal class WrapperCallback_Retail : PS_Terminal_Link_Callback
+    internal partial class WrapperCallback_Retail : PS_Terminal_Link_Callback
     {
-        #region Instance Variable(s)
         private PS_Terminal_Link_Callback _clientCallback;
-        #endregion
 
-        #region IPS_Terminal_Link_Callback Implementations
         public override SetSignatureState VerifySignature(SignatureDetails signatureDetails)
         {
             try
@@ -22,6 +31,8 @@ namespace ZENRIVAN.Terminal.Link.Bridge
             {
                 Logging.Instance.Error(ex.ToString());
             }
+            // The service receives null whenever the handler threw; VerifyVoiceService behaves the
+            // same way.
             return null;
         }
 
@@ -73,22 +84,19 @@ namespace ZENRIVAN.Terminal.Link.Bridge
                 Logging.Instance.Error(ex.ToString());
             }
         }
-        #endregion
 
-        #region Public Method(s)
         public void SetCallBack(PS_Terminal_Link_Callback clientCallback)
         {
-            if (clientCallback != null)
+            if (clientCallback == null)
             {
-                _clientCallback = clientCallback;
+                string error = "Callback object is NULL.";
+                Logging.Instance.Error(error);
+                throw new ArgumentNullException("clientCallback", error);
             }
             else
             {
-                string msg = "Callback object is NULL.";
-                Logging.Instance.Error(msg);
-                throw new ArgumentNullException("clientCallback", msg);
+                _clientCallback = clientCallback;
             }
         }
-        #endregion
     }
 }
