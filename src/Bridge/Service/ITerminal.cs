@@ -19,6 +19,30 @@ namespace ZENRIVAN.Terminal.Link.Bridge.Service
 
         [OperationContract]
         void Ping();
+
+        [OperationContract]
+        TransactionOut PerformTransaction(TransactionIn transaction);
+
+        [OperationContract]
+        RequestStatus CancelTransaction(CancelTransactionRequest request);
+
+        [OperationContract]
+        TransactionOut CheckTransaction(CheckTransactionRequest request);
+
+        [OperationContract]
+        TransactionOut GetLastTransaction(GetLastTransactionRequest request);
+
+        [OperationContract]
+        DeviceStatus GetCurrentStatus(GetCurrentStatusRequest request);
+
+        [OperationContract]
+        RequestStatus ConfigurePrint(ConfigurePrintRequest request);
+
+        [OperationContract]
+        RequestStatus SendPrint(SendPrintRequest request);
+
+        [OperationContract]
+        ReportOut PerformReport(ReportIn report);
     }
 
     public interface IPS_Terminal_Link_Callback
@@ -66,6 +90,46 @@ namespace ZENRIVAN.Terminal.Link.Bridge.Service
         public void Ping()
         {
             Channel.Ping();
+        }
+
+        public TransactionOut PerformTransaction(TransactionIn transaction)
+        {
+            return Channel.PerformTransaction(transaction);
+        }
+
+        public RequestStatus CancelTransaction(CancelTransactionRequest request)
+        {
+            return Channel.CancelTransaction(request);
+        }
+
+        public TransactionOut CheckTransaction(CheckTransactionRequest request)
+        {
+            return Channel.CheckTransaction(request);
+        }
+
+        public TransactionOut GetLastTransaction(GetLastTransactionRequest request)
+        {
+            return Channel.GetLastTransaction(request);
+        }
+
+        public DeviceStatus GetCurrentStatus(GetCurrentStatusRequest request)
+        {
+            return Channel.GetCurrentStatus(request);
+        }
+
+        public RequestStatus ConfigurePrint(ConfigurePrintRequest request)
+        {
+            return Channel.ConfigurePrint(request);
+        }
+
+        public RequestStatus SendPrint(SendPrintRequest request)
+        {
+            return Channel.SendPrint(request);
+        }
+
+        public ReportOut PerformReport(ReportIn report)
+        {
+            return Channel.PerformReport(report);
         }
     }
 
