@@ -22,9 +22,10 @@ namespace ZENRIVAN.Terminal.Link.StandIn
         public static void Main()
         {
             var remoteSettle = new RemoteSettleStandIn();
+            using (Host<IRetailStandIn>(new RetailStandIn(), 8242))
             using (var host = Host<IRemoteSettleStandIn>(remoteSettle, 9242))
             {
-                Console.WriteLine("RemoteSettle on 9242. Commands: stations | lock <station> | unlock <station> | receipt <station> | pay <station> <amount> | eod | quit");
+                Console.WriteLine("Retail on 8242, RemoteSettle on 9242. Commands: stations | lock <station> | unlock <station> | receipt <station> | pay <station> <amount> | eod | quit");
                 string line;
                 while ((line = Console.ReadLine()) != null && line.Trim() != "quit")
                 {

@@ -47,22 +47,22 @@ namespace ZENRIVAN.Terminal.Link.Bridge.Service
 
     public interface IPS_Terminal_Link_Callback
     {
-        [OperationContract]
+        [OperationContract(Action = "http://ZENRIVAN.Terminal.Link/ITerminal/PingBridge", ReplyAction = "http://ZENRIVAN.Terminal.Link/ITerminal/PingBridgeResponse")]
         bool PingBridge();
 
-        [OperationContract]
+        [OperationContract(Action = "http://ZENRIVAN.Terminal.Link/ITerminal/VerifySignature", ReplyAction = "http://ZENRIVAN.Terminal.Link/ITerminal/VerifySignatureResponse")]
         SetSignatureState VerifySignature(SignatureDetails signatureDetails);
 
-        [OperationContract]
+        [OperationContract(Action = "http://ZENRIVAN.Terminal.Link/ITerminal/VerifyVoiceService", ReplyAction = "http://ZENRIVAN.Terminal.Link/ITerminal/VerifyVoiceServiceResponse")]
         SetVoiceState VerifyVoiceService(VoiceServiceDetails voiceDetails);
 
-        [OperationContract]
+        [OperationContract(Action = "http://ZENRIVAN.Terminal.Link/ITerminal/ReceivePrintRequest", ReplyAction = "http://ZENRIVAN.Terminal.Link/ITerminal/ReceivePrintRequestResponse")]
         void ReceivePrintRequest(PrintIn request);
 
-        [OperationContract]
+        [OperationContract(Action = "http://ZENRIVAN.Terminal.Link/ITerminal/TerminalStatusReceived", ReplyAction = "http://ZENRIVAN.Terminal.Link/ITerminal/TerminalStatusReceivedResponse")]
         void TerminalStatusReceived(DeviceStatus status);
 
-        [OperationContract]
+        [OperationContract(Action = "http://ZENRIVAN.Terminal.Link/ITerminal/SubscribeStatus", ReplyAction = "http://ZENRIVAN.Terminal.Link/ITerminal/SubscribeStatusResponse")]
         void SubscribeStatus(string comPort);
     }
 

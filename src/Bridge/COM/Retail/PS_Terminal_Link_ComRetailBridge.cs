@@ -35,6 +35,11 @@ namespace ZENRIVAN.Terminal.Link.Bridge.COM.Retail
             return ToCom<SubscriptionResultTypes>(_bridge.Subscribe(authenticationDetails.MapToSource(), terminalConfig.MapToSource(), appConfig.MapToSource()));
         }
 
+        public SubscriptionResultTypes SubscribeToTCPDevice(AuthenticationDetails authenticationDetails, TCPPortConfiguration terminalConfig, ApplicationConfiguration appConfig)
+        {
+            return ToCom<SubscriptionResultTypes>(_bridge.Subscribe(authenticationDetails.MapToSource(), terminalConfig.MapToSource(), appConfig.MapToSource()));
+        }
+
         public UnsubscribeResultTypes Unsubscribe()
         {
             return ToCom<UnsubscribeResultTypes>(_bridge.Unsubscribe());
