@@ -59,11 +59,6 @@ namespace ZENRIVAN.Terminal.Link.StandIn
             _replies.Add(reply);
         }
 
-        private void Status(DeviceStatus status)
-        {
-            _client.TerminalStatusReceived(status);
-        }
-
         /// <summary>
         /// Takes the request one-way and answers it once the callbacks are done, so their replies
         /// reach Reply while the transaction runs.
@@ -101,7 +96,7 @@ namespace ZENRIVAN.Terminal.Link.StandIn
                 NameOfCardScheme = "Card",
                 TransactionResponse = amount > 0 ? TransactionResponse.Approved : TransactionResponse.Declined
             };
-            Status(DeviceStatus.Busy);
+            _client.TerminalStatusReceived(DeviceStatus.Busy);
             if (amount > ReferralLimit && result.TransactionResponse == TransactionResponse.Approved)
             {
                 _client.VerifyVoiceService(new VoiceServiceDetails { MerchantID = _terminalId, PhoneNumber = "0", Message = "Referral " + amount, TerminalId = _terminalId });
@@ -132,7 +127,7 @@ namespace ZENRIVAN.Terminal.Link.StandIn
                 Receipts = new[] { ReceiptType.CustomerReceipt, ReceiptType.MerchantReceipt }
                     .Select(t => new Receipt { Type = t, Lines = new[] { new LineItem { LineID = 1, Text = text } } }).ToArray()
             });
-            Status(DeviceStatus.Connected);
+            _client.TerminalStatusReceived(DeviceStatus.Connected);
             _transactions.Add(result);
             return result;
         }
