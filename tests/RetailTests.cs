@@ -6,6 +6,9 @@ using ZENRIVAN.Terminal.Link.Bridge.COM.Retail;
 using ZENRIVAN.Terminal.Link.StandIn;
 using Xunit;
 
+// Mono's service hosts are not safe to open side by side, so the classes with a stand-in host run one at a time.
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
 namespace ZENRIVAN.Terminal.Link.Bridge.Tests
 {
     /// <summary>A point-of-sale program's callback: accepts signatures and referrals by its settings.</summary>
