@@ -4,6 +4,8 @@
  * copied one by one by property name via reflection, and a null source leaves the current settings
  * in place.
  */
+using ZENRIVAN.Terminal.Link.Bridge.COM;
+
 namespace ZENRIVAN.Terminal.Link.COMBridge.RemoteSettleMode
 {
     public class ApplicationConfiguration : IApplicationConfiguration

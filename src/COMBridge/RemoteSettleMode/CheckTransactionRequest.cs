@@ -2,6 +2,8 @@
  * Carries a transaction type and a terminal id, and copies both by name from a source object in
  * MapFromSource, skipping a null source.
  */
+using ZENRIVAN.Terminal.Link.Bridge.COM;
+
 namespace ZENRIVAN.Terminal.Link.COMBridge.RemoteSettleMode
 {
     public class CheckTransactionRequest : ICheckTransactionRequest

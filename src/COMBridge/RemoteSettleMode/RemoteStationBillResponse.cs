@@ -10,6 +10,8 @@ using System.Reflection;
 
 #endregion
 
+using ZENRIVAN.Terminal.Link.Bridge.COM;
+
 namespace ZENRIVAN.Terminal.Link.COMBridge.RemoteSettleMode
 {
     public class RemoteStationBillResponse : IRemoteStationBillResponse

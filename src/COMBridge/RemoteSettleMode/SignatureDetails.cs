@@ -9,6 +9,8 @@
  */
 using System;
 
+using ZENRIVAN.Terminal.Link.Bridge.COM;
+
 namespace ZENRIVAN.Terminal.Link.COMBridge.RemoteSettleMode
 {
     /// <summary>

@@ -12,6 +12,8 @@ using System.Reflection;
 
 #endregion
 
+using ZENRIVAN.Terminal.Link.Bridge.COM;
+
 namespace ZENRIVAN.Terminal.Link.COMBridge.RemoteSettleMode
 {
     public class TransactionIn : ITransactionIn

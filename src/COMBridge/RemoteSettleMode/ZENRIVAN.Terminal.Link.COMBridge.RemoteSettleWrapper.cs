@@ -8,6 +8,8 @@
  * here builds or fills those nested arrays. No setter validates or derives anything, so every
  * total, id and flag is exactly what was last assigned.
  */
+using ZENRIVAN.Terminal.Link.Bridge.COM;
+
 namespace ZENRIVAN.Terminal.Link.COMBridge.RemoteSettleMode
 {
     using System;
