@@ -8,31 +8,36 @@ namespace ZENRIVAN.Terminal.Link.COMBridge.RemoteSettleMode
 {
     public class CheckTransactionRequest : ICheckTransactionRequest
     {
-        private TransactionType _transactionType;
-        public TransactionType TransactionType
-        {
-            get { return _transactionType; }
-            set { _transactionType = value; }
+        private TransactionType transactionTypeField;
+
+        private string terminalIdField;
+
+        public TransactionType TransactionType {
+            get {
+                return this.transactionTypeField;
+            }
+            set {
+                this.transactionTypeField = value;
+            }
         }
 
-        private string _terminalId;
-        public string TerminalId
-        {
-            get { return _terminalId; }
-            set { _terminalId = value; }
+        public string TerminalId {
+            get {
+                return this.terminalIdField;
+            }
+            set {
+                this.terminalIdField = value;
+            }
         }
 
-        public void MapFromSource(object source)
-        {
-            if (source == null)
-            {
+        public void MapFromSource(object source) {
+            if (source == null) {
                 return;
             }
-
-            // The getter's result is unboxed to TransactionType before setting, so a null or
-            // differently boxed value throws before TerminalId is copied.
-            this.GetType().InvokeMember("TransactionType", System.Reflection.BindingFlags.SetProperty, null, this, new object[] { (TransactionType)source.GetType().InvokeMember("TransactionType", System.Reflection.BindingFlags.GetProperty, null, source, null) });
-            this.GetType().InvokeMember("TerminalId", System.Reflection.BindingFlags.SetProperty, null, this, new object[] { source.GetType().InvokeMember("TerminalId", System.Reflection.BindingFlags.GetProperty, null, source, null) });
+            this.GetType().InvokeMember("TransactionType", System.Reflection.BindingFlags.SetProperty, null, this, new object[] {
+                        ((TransactionType)(source.GetType().InvokeMember("TransactionType", System.Reflection.BindingFlags.GetProperty, null, source, new object[0])))});
+            this.GetType().InvokeMember("TerminalId", System.Reflection.BindingFlags.SetProperty, null, this, new object[] {
+                        source.GetType().InvokeMember("TerminalId", System.Reflection.BindingFlags.GetProperty, null, source, new object[0])});
         }
     }
 }

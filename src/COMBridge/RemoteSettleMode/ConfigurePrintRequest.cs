@@ -6,31 +6,36 @@ namespace ZENRIVAN.Terminal.Link.COMBridge.RemoteSettleMode
 {
     public class ConfigurePrintRequest : IConfigurePrintRequest
     {
-        private bool _isEnabled;
-        public bool IsEnabled
-        {
-            get { return _isEnabled; }
-            set { _isEnabled = value; }
-        }
+        private bool isEnabledField;
 
-        private string _terminalId;
-        public string TerminalId
-        {
-            get { return _terminalId; }
-            set { _terminalId = value; }
-        }
+        private string terminalIdField;
 
-        public void MapFromSource(object source)
-        {
-            if (source == null)
-            {
+        public bool IsEnabled {
+            get {
+                return this.isEnabledField;
+            }
+            set {
+                this.isEnabledField = value;
+            }
+        }
+        
+        public string TerminalId {
+            get {
+                return this.terminalIdField;
+            }
+            set {
+                this.terminalIdField = value;
+            }
+        }
+        
+        public void MapFromSource(object source) {
+            if (source == null) {
                 return;
             }
-
-            // The flag is passed to the setter as the boxed value the getter returned, with no
-            // cast, unlike the enum mappings elsewhere. A throw here leaves TerminalId unchanged.
-            this.GetType().InvokeMember("IsEnabled", System.Reflection.BindingFlags.SetProperty, null, this, new object[] { source.GetType().InvokeMember("IsEnabled", System.Reflection.BindingFlags.GetProperty, null, source, null) });
-            this.GetType().InvokeMember("TerminalId", System.Reflection.BindingFlags.SetProperty, null, this, new object[] { source.GetType().InvokeMember("TerminalId", System.Reflection.BindingFlags.GetProperty, null, source, null) });
+            this.GetType().InvokeMember("IsEnabled", System.Reflection.BindingFlags.SetProperty, null, this, new object[] {
+                        source.GetType().InvokeMember("IsEnabled", System.Reflection.BindingFlags.GetProperty, null, source, new object[0])});
+            this.GetType().InvokeMember("TerminalId", System.Reflection.BindingFlags.SetProperty, null, this, new object[] {
+                        source.GetType().InvokeMember("TerminalId", System.Reflection.BindingFlags.GetProperty, null, source, new object[0])});
         }
     }
 }

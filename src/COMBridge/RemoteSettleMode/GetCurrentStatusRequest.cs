@@ -6,21 +6,23 @@ namespace ZENRIVAN.Terminal.Link.COMBridge.RemoteSettleMode
 {
     public class GetCurrentStatusRequest : IGetCurrentStatusRequest 
     {
-        private string _terminalId;
-        public string TerminalId
-        {
-            get { return _terminalId; }
-            set { _terminalId = value; }
-        }
+        private string terminalIdField;
 
-        public void MapFromSource(object source)
-        {
-            if (source == null)
-            {
+        public string TerminalId {
+            get {
+                return this.terminalIdField;
+            }
+            set {
+                this.terminalIdField = value;
+            }
+        }
+        
+        public void MapFromSource(object source) {
+            if (source == null) {
                 return;
             }
-
-            this.GetType().InvokeMember("TerminalId", System.Reflection.BindingFlags.SetProperty, null, this, new object[] { source.GetType().InvokeMember("TerminalId", System.Reflection.BindingFlags.GetProperty, null, source, null) });
+            this.GetType().InvokeMember("TerminalId", System.Reflection.BindingFlags.SetProperty, null, this, new object[] {
+                        source.GetType().InvokeMember("TerminalId", System.Reflection.BindingFlags.GetProperty, null, source, new object[0])});
         }
     }
 }

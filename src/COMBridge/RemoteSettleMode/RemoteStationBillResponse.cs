@@ -11,94 +11,93 @@ using System.Reflection;
 #endregion
 
 using ZENRIVAN.Terminal.Link.Bridge.COM;
+using System;
 
 namespace ZENRIVAN.Terminal.Link.COMBridge.RemoteSettleMode
 {
     public class RemoteStationBillResponse : IRemoteStationBillResponse
     {
-        #region Fields
-
+        #region Implementation
+ 
         private int _amount;
-
-        private Confirmation _confirmation;
-
-        private string _currency;
-
-        private bool _paymentMode;
-
-        #endregion
-
-        #region Implementation of IMapFrom
-
         public int Amount
         {
-            get
-            {
-                return _amount;
-            }
-            set
-            {
-                _amount = value;
-            }
+        	get{return _amount;}
+        	set{_amount = value;}
         }
 
+        private Confirmation _confirmation;
         public Confirmation Confirmation
         {
-            get
-            {
-                return _confirmation;
-            }
-            set
-            {
-                _confirmation = value;
-            }
+        	get{return _confirmation;}
+        	set{_confirmation = value;}
         }
 
+        private string _currency;
         public string Currency
         {
-            get
-            {
-                return _currency;
-            }
-            set
-            {
-                _currency = value;
-            }
+        	get{return _currency;}
+        	set{_currency = value;}
         }
 
+        private bool _paymentMode;
         public bool PaymentMode
         {
-            get
-            {
-                return _paymentMode;
-            }
-            set
-            {
-                _paymentMode = value;
-            }
-        }
-
-        public void MapFromSource(object source)
-        {
-            // A null source leaves every property as it was rather than clearing it.
-            if (source == null)
-            {
-                return;
-            }
-            
-            // Amount is handed to the setter uncast, unlike Confirmation below, so the source
-            // value's type must be one the int setter accepts.
-            GetType().InvokeMember("Amount", BindingFlags.SetProperty, null, this, new object[] { source.GetType().InvokeMember("Amount", BindingFlags.GetProperty, null, source, new object[] {})});
-
-            // The explicit cast throws InvalidCastException when the source's Confirmation cannot
-            // be unboxed as Confirmation.
-            GetType().InvokeMember("Confirmation", BindingFlags.SetProperty, null, this, new object[] { (Confirmation)source.GetType().InvokeMember("Confirmation", BindingFlags.GetProperty, null, source, new object[] { }) });
-
-            GetType().InvokeMember("Currency", BindingFlags.SetProperty, null, this, new object[] { source.GetType().InvokeMember("Currency", BindingFlags.GetProperty, null, source, new object[] {})});
-
-            GetType().InvokeMember("PaymentMode", BindingFlags.SetProperty, null, this, new object[] { source.GetType().InvokeMember("PaymentMode", BindingFlags.GetProperty, null, source, new object[] {})});
+        	get{return _paymentMode;}
+        	set{_paymentMode = value;}
         }
 
         #endregion
+        
+        #region IRemoteStationBillResponse Interface Implementation
+        public void MapFromSource(object source)
+        {
+            if(source == null) return;
+            
+            this.GetType().InvokeMember("Amount",
+                                        BindingFlags.SetProperty,
+                                        null,
+                                        this,
+                                        new object[] {source.GetType().InvokeMember("Amount", BindingFlags.GetProperty, null, source, new Object[]
+                                            {
+                                            }
+                                        )
+                                        }
+                                       );
+ 
+            this.GetType().InvokeMember("Confirmation",
+                                        BindingFlags.SetProperty,
+                                        null,
+                                        this,
+                                        new object[] {(Confirmation)source.GetType().InvokeMember("Confirmation", BindingFlags.GetProperty, null, source, new Object[]
+                                            {
+                                            }
+                                        )
+                                        }
+                                       );
+ 
+            this.GetType().InvokeMember("Currency",
+                                        BindingFlags.SetProperty,
+                                        null,
+                                        this,
+                                        new object[] {source.GetType().InvokeMember("Currency", BindingFlags.GetProperty, null, source, new Object[]
+                                            {
+                                            }
+                                        )
+                                        }
+                                       );
+ 
+            this.GetType().InvokeMember("PaymentMode",
+                                        BindingFlags.SetProperty,
+                                        null,
+                                        this,
+                                        new object[] {source.GetType().InvokeMember("PaymentMode", BindingFlags.GetProperty, null, source, new Object[]
+                                            {
+                                            }
+                                        )
+                                        }
+                                       );
+        }
+		#endregion
     }
 }

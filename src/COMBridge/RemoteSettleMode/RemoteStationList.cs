@@ -7,43 +7,39 @@
 using System.Reflection;
 
 #endregion
+using System;
 
 namespace ZENRIVAN.Terminal.Link.COMBridge.RemoteSettleMode
 {
     public class RemoteStationList : IRemoteStationList
     {
-        #region Fields
-
         private string[] _stations;
-
-        #endregion
-
-        #region Implementation of IMapFrom
-
         public string[] Stations
         {
-            get
-            {
+        	get
+        	{
                 return _stations;
             }
-            set
-            {
+        	set
+        	{
                 _stations = value;
             }
         }
-
+        
         public void MapFromSource(object source)
         {
-            if (source == null)
-            {
-                return;
-            }
-
-            // The array the source getter returns is stored as is, without copying its elements; a
-            // null result sets Stations to null.
-            GetType().InvokeMember("Stations", BindingFlags.SetProperty, null, this, new object[] {source.GetType().InvokeMember("Stations", BindingFlags.GetProperty, null, source, new object[] {})});
+            if(source == null) return;
+            
+            this.GetType().InvokeMember("Stations",
+                                        BindingFlags.SetProperty,
+                                        null,
+                                        this,
+                                        new object[] {source.GetType().InvokeMember("Stations", BindingFlags.GetProperty, null, source, new Object[]
+                                            {
+                                            }
+                                        )
+                                        }
+                                       );
         }
-
-        #endregion
     }
 }

@@ -6,31 +6,36 @@ namespace ZENRIVAN.Terminal.Link.COMBridge.RemoteSettleMode
 {
     public class RemoteStationListRequest : IRemoteStationListRequest
     {
-        private string _clerkID;
-        public string ClerkID
-        {
-            get { return _clerkID; }
-            set { _clerkID = value; }
+        private string clerkIDField;
+
+        private string terminalIdField;
+
+        public string ClerkID {
+            get {
+                return this.clerkIDField;
+            }
+            set {
+                this.clerkIDField = value;
+            }
         }
 
-        private string _terminalId;
-        public string TerminalId
-        {
-            get { return _terminalId; }
-            set { _terminalId = value; }
+        public string TerminalId {
+            get {
+                return this.terminalIdField;
+            }
+            set {
+                this.terminalIdField = value;
+            }
         }
 
-        public void MapFromSource(object source)
-        {
-            if (source == null)
-            {
+        public void MapFromSource(object source) {
+            if (source == null) {
                 return;
             }
-
-            // ClerkID is read and written by that exact name, and the lookup is case-sensitive. A
-            // source spelling it ClerkId would not match, and the call would throw.
-            this.GetType().InvokeMember("ClerkID", System.Reflection.BindingFlags.SetProperty, null, this, new object[] { source.GetType().InvokeMember("ClerkID", System.Reflection.BindingFlags.GetProperty, null, source, null) });
-            this.GetType().InvokeMember("TerminalId", System.Reflection.BindingFlags.SetProperty, null, this, new object[] { source.GetType().InvokeMember("TerminalId", System.Reflection.BindingFlags.GetProperty, null, source, null) });
+            this.GetType().InvokeMember("ClerkID", System.Reflection.BindingFlags.SetProperty, null, this, new object[] {
+                        source.GetType().InvokeMember("ClerkID", System.Reflection.BindingFlags.GetProperty, null, source, new object[0])});
+            this.GetType().InvokeMember("TerminalId", System.Reflection.BindingFlags.SetProperty, null, this, new object[] {
+                        source.GetType().InvokeMember("TerminalId", System.Reflection.BindingFlags.GetProperty, null, source, new object[0])});
         }
     }
 }

@@ -6,43 +6,43 @@
 using System.Xml.Serialization;
 
 #endregion
+using System;
+using System.Reflection;
 
 namespace ZENRIVAN.Terminal.Link.COMBridge.RemoteSettleMode
 {
     public class TerminalRequest : ITerminalRequest
     {
-        #region Fields
-
         private string _terminalId;
-
-        #endregion
-
-        #region Implementation of ITerminalRequest
-
         public string TerminalId
         {
-            get
-            {
+        	get
+        	{
                 return _terminalId;
             }
-            set
-            {
+        	set
+        	{
                 _terminalId = value;
             }
         }
-
+        
+        
         public void MapFromSource(object source)
         {
-            if (source == null)
-            {
-                return;
-            }
+            if(source == null) return;
 
-            // The setter needs a string-compatible value; a null TerminalId on the source clears
-            // this one, while a null source returns earlier and keeps it.
-            GetType().InvokeMember("TerminalId", System.Reflection.BindingFlags.SetProperty, null, this, new object[] { source.GetType().InvokeMember("TerminalId", System.Reflection.BindingFlags.GetProperty, null, source, new object[] {})});
+            GetType().InvokeMember("TerminalId",
+                                        BindingFlags.SetProperty,
+                                        null,
+                                        this,
+                                        new object[]
+                                        {
+                                            source.GetType().InvokeMember("TerminalId", BindingFlags.GetProperty, null, source, new Object[]
+                                            {
+                                            }
+                                        )
+                                        }
+                                       );
         }
-
-        #endregion
     }
 }
