@@ -8,6 +8,8 @@
  */
 using System;
 
+using ZENRIVAN.Terminal.Link.Bridge.COM;
+
 namespace ZENRIVAN.Terminal.Link.COMBridge.RetailMode
 {
     public class ApplicationConfiguration : IApplicationConfiguration
@@ -43,7 +45,7 @@ namespace ZENRIVAN.Terminal.Link.COMBridge.RetailMode
                 null, this,
                 new object[]
                 {
-                    ((RetailMode.Level) (source.GetType()
+                    ((Level) (source.GetType()
                         .InvokeMember("LogLevel", System.Reflection.BindingFlags.GetProperty, null, source,
                             new object[] {})))
                 });
@@ -70,7 +72,7 @@ namespace ZENRIVAN.Terminal.Link.COMBridge.RetailMode
                 null, this,
                 new object[]
                 {
-                    ((RetailMode.TerminalBrandType) (source.GetType()
+                    ((TerminalBrandType) (source.GetType()
                         .InvokeMember("TerminalBrandType", System.Reflection.BindingFlags.GetProperty, null, source,
                             new object[] {})))
                 });

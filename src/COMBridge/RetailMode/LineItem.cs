@@ -6,6 +6,8 @@
  */
 using System;
 
+using ZENRIVAN.Terminal.Link.Bridge.COM;
+
 namespace ZENRIVAN.Terminal.Link.COMBridge.RetailMode
 {
     public class LineItem : ILineItem
@@ -29,7 +31,7 @@ namespace ZENRIVAN.Terminal.Link.COMBridge.RetailMode
                 null, this,
                 new object[]
                 {
-                    ((RetailMode.BarcodeType) (source.GetType()
+                    ((BarcodeType) (source.GetType()
                         .InvokeMember("BarcodeType", System.Reflection.BindingFlags.GetProperty, null, source,
                             new object[] {})))
                 });
@@ -37,7 +39,7 @@ namespace ZENRIVAN.Terminal.Link.COMBridge.RetailMode
                 null, this,
                 new object[]
                 {
-                    ((RetailMode.ContentType) (source.GetType()
+                    ((ContentType) (source.GetType()
                         .InvokeMember("ContentType", System.Reflection.BindingFlags.GetProperty, null, source,
                             new object[] {})))
                 });
@@ -45,7 +47,7 @@ namespace ZENRIVAN.Terminal.Link.COMBridge.RetailMode
                 null, this,
                 new object[]
                 {
-                    ((RetailMode.GraphicType) (source.GetType()
+                    ((GraphicType) (source.GetType()
                         .InvokeMember("GraphicType", System.Reflection.BindingFlags.GetProperty, null, source,
                             new object[] {})))
                 });

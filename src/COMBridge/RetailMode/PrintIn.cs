@@ -10,26 +10,55 @@ namespace ZENRIVAN.Terminal.Link.COMBridge.RetailMode
 
 	public class PrintIn : IPrintIn
 	{
-		private String _buffer;
-		private Receipt[] _receipts;
-		private String _status;
-		private String _terminalId;
-		public String Buffer { get { return _buffer; } set { _buffer = value; } }
-		public Receipt[] Receipts { get { return _receipts; } set { _receipts = value; } }
-		public String Status { get { return _status; } set { _status = value; } }
-		public String TerminalId { get { return _terminalId; } set { _terminalId = value; } }
-		public void MapFromSource(Object source)
-		{
-			// A null source returns at once and leaves every property as it was.
-			if (source == null)
-			{
-				return;
-			}
-			
-			// A name absent on source throws here and stops the copy at this line.
-			GetType().InvokeMember("Buffer", BindingFlags.SetProperty, null, this, new object[] {source.GetType().InvokeMember("Buffer", BindingFlags.GetProperty, null, source, new object[] {})});
-			GetType().InvokeMember("Status", BindingFlags.SetProperty, null, this, new object[] {source.GetType().InvokeMember("Status", BindingFlags.GetProperty, null, source, new object[] {})});
-			GetType().InvokeMember("TerminalId", BindingFlags.SetProperty, null, this, new object[] {source.GetType().InvokeMember("TerminalId", BindingFlags.GetProperty, null, source, new object[] {})});
-		}
-	}
+        private string _buffer;
+        public string Buffer
+        {
+            get { return this._buffer; }
+            set { this._buffer = value; }
+        }
+
+        private Receipt[] _receipts;
+        public Receipt[] Receipts
+        {
+            get { return this._receipts; }
+            set { this._receipts = value; }
+        }
+
+        private string _status;
+        public string Status
+        {
+            get { return this._status; }
+            set { this._status = value; }
+        }
+
+        private string _terminalId;
+        public string TerminalId
+        {
+            get { return this._terminalId; }
+            set { this._terminalId = value; }
+        }
+
+        /// <summary>
+        /// The method works like TransactionOut.MapFromSource, copying by exact, case-sensitive
+        /// property name through reflection. It reads three properties from the source: Buffer,
+        /// Status and TerminalId.
+        /// </summary>
+        public void MapFromSource(object source)
+        {
+            // A null source leaves all four properties unchanged and raises no exception.
+            if (source == null)
+                return;
+            // Buffer is copied first, so if the source lacks a Buffer property the call throws
+            // before Status or TerminalId are touched.
+            GetType().InvokeMember("Buffer", BindingFlags.SetProperty, null, this, new object[] { source.GetType().InvokeMember("Buffer", BindingFlags.GetProperty, null, source, new object[] { }) });
+
+            // Receipts has no copy step, so after mapping it keeps whatever array this instance
+            // already held, which is null on a fresh PrintIn.
+            GetType().InvokeMember("Status", BindingFlags.SetProperty, null, this, new object[] { source.GetType().InvokeMember("Status", BindingFlags.GetProperty, null, source, new object[] { }) });
+            // The lookup uses TerminalId with a lower-case d, the reverse of the TerminalID that
+            // TransactionOut reads, so one source type cannot satisfy both methods through a
+            // single property.
+            GetType().InvokeMember("TerminalId", BindingFlags.SetProperty, null, this, new object[] { source.GetType().InvokeMember("TerminalId", BindingFlags.GetProperty, null, source, new object[] { }) });
+        }
+    }
 }

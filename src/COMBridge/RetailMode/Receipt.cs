@@ -9,29 +9,30 @@ using System.Reflection;
 namespace ZENRIVAN.Terminal.Link.COMBridge.RetailMode
 {
     public class Receipt : IReceipt
-    {
-        private LineItem[] _lines;
+    {        
+        private LineItem[] _lines;                  
         public LineItem[] Lines
         {
-            get { return _lines; }
-            set { _lines = value; }
+          get {return _lines;}
+          set {_lines = value;}
         }
-
-        private ReceiptType _type;
+    
+        private ReceiptType _type;                  
         public ReceiptType Type
         {
-            get { return _type; }
-            set { _type = value; }
+          get {return _type;}
+          set {_type = value;}
         }
-
+    
         public void MapFromSource(object source)
         {
             if(source == null)
+            {
                 return;
+            }
 
-            // Type is read by name through reflection and cast to ReceiptType, and a source
-            // without it throws.
-            this.GetType().InvokeMember("Type", BindingFlags.SetProperty, null, this, new object[] { (ReceiptType)source.GetType().InvokeMember("Type", BindingFlags.GetProperty, null, source, new object[] { }) });
+            this.GetType().InvokeMember("Type", System.Reflection.BindingFlags.SetProperty, null, this, new object[] {(ReceiptType)source.GetType().InvokeMember("Type", 
+            System.Reflection.BindingFlags.GetProperty, null, source, new object[] {})});
         }
     }
 }

@@ -3,29 +3,29 @@
  * in MapFromSource.
  */
 using ZENRIVAN.Terminal.Link.COMBridge.RetailMode;
-using PSTerminalLinkLib;
-using PSTerminalLinkLib.Data;
 using System.Reflection;
+using ZENRIVAN.Terminal.Link.Bridge.COM;
 
 namespace ZENRIVAN.Terminal.Link.COMBridge.RetailMode
 {
     public class RemoteStationList : IRemoteStationList
-    {
-        private string[] _stations;
+    {        
+        private string[] _stations;                  
         public string[] Stations
         {
-            get { return _stations; }
-            set { _stations = value; }
+          get {return _stations;}
+          set {_stations = value;}
         }
-
+    
         public void MapFromSource(object source)
         {
-            if (source == null)
+            if(source == null)
+            {
                 return;
+            }
 
-            // Reads Stations by name through reflection, so the source needs a public readable
-            // Stations property or the call throws.
-            this.GetType().InvokeMember("Stations", BindingFlags.SetProperty, null, this, new object[] { source.GetType().InvokeMember("Stations", BindingFlags.GetProperty, null, source, new object[] { }) });
+            this.GetType().InvokeMember("Stations", System.Reflection.BindingFlags.SetProperty, null, this, new object[] {source.GetType().InvokeMember("Stations", 
+            System.Reflection.BindingFlags.GetProperty, null, source, new object[] {})});
         }
     }
 }

@@ -5,6 +5,8 @@
  */
 using System;
 
+using ZENRIVAN.Terminal.Link.Bridge.COM;
+
 namespace ZENRIVAN.Terminal.Link.COMBridge.RetailMode
 {
     public class ReportIn : IReportIn
@@ -27,7 +29,7 @@ namespace ZENRIVAN.Terminal.Link.COMBridge.RetailMode
                 null, this,
                 new object[]
                 {
-                    ((RetailMode.ReportType) (source.GetType()
+                    ((ReportType) (source.GetType()
                         .InvokeMember("TypeRequest", System.Reflection.BindingFlags.GetProperty, null, source,
                             new object[] {})))
                 });

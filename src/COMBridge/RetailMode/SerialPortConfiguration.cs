@@ -6,34 +6,46 @@ namespace ZENRIVAN.Terminal.Link.COMBridge.RetailMode
 {    
     public class SerialPortConfiguration : ISerialPortConfiguration
     {
-        #region Variables
-        private String _port;
-        private String _terminalId;
-        #endregion
+        private string _port = null;
+        private string _terminalId = null;
 
-        #region Properties
-        public String Port
+        public string Port
         {
-            get { return _port; }
-            set { _port = value; }
+            get {
+                return _port;
+            }
+            set {
+                _port = value;                
+            }
         }
 
-        public String TerminalId
+        public string TerminalId
         {
-            get { return _terminalId; }
-            set { _terminalId = value; }
+            get {
+                return _terminalId;
+            }
+            set {
+                _terminalId = value;                
+            }
         }
-        #endregion
 
-        #region "Interface ISerialPortConfiguration"
-        public void MapFromSource(Object source)
+        /// <summary>
+        /// Maps data from a source object to the SerialPortConfiguration
+        /// </summary>
+        /// <param name="source">The source object to map values from</param>
+        public void MapFromSource(object source)
         {
-            if (source == null) return;
+            // A null source is a no-op, as in the other classes.
+            if (source == null)
+            {
+                return;
+            }
 
-            // For all of the target object fields get data from the source object
-            GetType().InvokeMember("Port", BindingFlags.SetProperty, null, this, new Object[] { source.GetType().InvokeMember("Port", BindingFlags.GetProperty, null, source, new Object[] { }) });
-            GetType().InvokeMember("TerminalId", BindingFlags.SetProperty, null, this, new Object[] { source.GetType().InvokeMember("TerminalId", BindingFlags.GetProperty, null, source, new Object[] { }) });
+            // Port is copied before TerminalId; because the value goes to a string setter, a
+            // source whose Port is an int, such as a TCPPortConfiguration, does not match and this
+            // line throws instead of turning the number into text.
+            GetType().InvokeMember("Port", BindingFlags.SetProperty, null, this, new object[] { source.GetType().InvokeMember("Port", BindingFlags.GetProperty, null, source, new object[] {}) });
+            GetType().InvokeMember("TerminalId", BindingFlags.SetProperty, null, this, new object[] { source.GetType().InvokeMember("TerminalId", BindingFlags.GetProperty, null, source, new object[] {}) });
         }
-        #endregion
     }
 }

@@ -2,9 +2,8 @@
  * Holds a SignatureState and copies it from a library reply object in MapFromSource.
  */
 using ZENRIVAN.Terminal.Link.COMBridge.RetailMode;
-using PSTerminalLinkLib;
-using PSTerminalLinkLib.Data;
 using System.Reflection;
+using ZENRIVAN.Terminal.Link.Bridge.COM;
 
 namespace ZENRIVAN.Terminal.Link.COMBridge.RetailMode
 {

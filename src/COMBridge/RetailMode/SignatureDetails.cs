@@ -6,322 +6,518 @@ namespace ZENRIVAN.Terminal.Link.COMBridge.RetailMode
 {   
     public class SignatureDetails : ISignatureDetails
     {
-        #region Variables
-        private String _accountNumber;
-        private String _accountSequenceNumber;
-        private String _acquireAckCode;
-        private String _address1OfMerchant;
-        private String _address2OfMerchant;
-        private Int32 _amount;
-        private Int32 _amountOfCash;
-        private Int32 _amountOfGratuity;
-        private String _applicationID;
-        private String _authCode;
-        private CardVerificationMethod _cardVerificationMethod;
-        private String _chipCardFileName;
-        private String _chipCardPreferredName;
-        private Decimal _conversionRate;
-        private Decimal _conversionRateExponent;
-        private Int32 _convertedAmount;
-        private Decimal _convertedAmountExponent;
-        private String _convertedMediumOfExchangeCode;
-        private String _dateOfExpiration;
-        private String _dateOfStart;
-        private Int32 _donationAmount;
-        private String _gemsNumber;
-        private InputType _inputType;
-        private Boolean _isConvertedTransaction;
-        private Boolean _isLoyaltyTransaction;
-        private String _mediumOfExchangeCode;
-        private String _merchantID;
-        private String _message;
-        private String _nameOfMerchant;
-        private String _primaryAccountNumber;
-        private String _primaryAccountNumberSequence;
-        private String _receiptID;
-        private Int32 _redeemedAmount;
-        private String _referenceReceipt;
-        private Int32 _totalAmount;
-        private DateTime _transactionDate;
-        private TransactionType _type;
-        private String _terminalId;
-        #endregion
+        private string _accountNumber = null;
+        private string _accountSequenceNumber = null;
+        private string _acquireAckCode = null;
+        private string _address1OfMerchant = null;
+        private string _address2OfMerchant = null;
+        /// <summary>
+        /// Amount fields are plain ints starting at 0; this class does no arithmetic on them and no
+        /// range check, so negative values are kept as given.
+        /// </summary>
+        private int _amount = default(int);
+        private int _amountOfCash = default(int);
+        private int _amountOfGratuity = default(int);
+        private string _applicationID = null;
+        private string _authCode = null;
+        /// <summary>
+        /// Enum fields start at their zero value, which need not be a named member of
+        /// CardVerificationMethod, InputType or TransactionType.
+        /// </summary>
+        private CardVerificationMethod _cardVerificationMethod = default(CardVerificationMethod);
+        private string _chipCardFileName = null;
+        private string _chipCardPreferredName = null;
+        /// <summary>
+        /// Rate, both exponents and the converted amount are stored as given; nothing in this class
+        /// combines a rate with its exponent or checks the result against ConvertedAmount.
+        /// </summary>
+        private decimal _conversionRate = default(decimal);
+        private decimal _conversionRateExponent = default(decimal);
+        private int _convertedAmount = default(int);
+        private decimal _convertedAmountExponent = default(decimal);
+        private string _convertedMediumOfExchangeCode = null;
+        /// <summary>
+        /// Start and expiry dates are held as strings with no parsing or format check, unlike
+        /// TransactionDate, which is a DateTime.
+        /// </summary>
+        private string _dateOfExpiration = null;
+        private string _dateOfStart = null;
+        private int _donationAmount = default(int);
+        private string _gemsNumber = null;
+        private InputType _inputType = default(InputType);
+        /// <summary>
+        /// Both flags start false, so a fresh instance reads as neither converted nor loyalty until
+        /// set or mapped.
+        /// </summary>
+        private bool _isConvertedTransaction = default(bool);
+        private bool _isLoyaltyTransaction = default(bool);
+        private string _mediumOfExchangeCode = null;
+        private string _merchantID = null;
+        private string _message = null;
+        private string _nameOfMerchant = null;
+        private string _primaryAccountNumber = null;
+        private string _primaryAccountNumberSequence = null;
+        private string _receiptID = null;
+        private int _redeemedAmount = default(int);
+        private string _referenceReceipt = null;
+        private int _totalAmount = default(int);
+        /// <summary>
+        /// default(DateTime) is DateTime.MinValue, so an unset or unmapped TransactionDate reads as
+        /// that value rather than null.
+        /// </summary>
+        private DateTime _transactionDate = default(DateTime);
+        private TransactionType _type = default(TransactionType);
+        private string _terminalId = null;
 
-        #region Properties
-        public String AccountNumber
+        public string AccountNumber
         {
-            get { return _accountNumber; }
-            set { _accountNumber = value; }
+            get {
+                return _accountNumber;
+            }
+            set {
+                _accountNumber = value;                
+            }
         }
 
-        public String AccountSequenceNumber
+        public string AccountSequenceNumber
         {
-            get { return _accountSequenceNumber; }
-            set { _accountSequenceNumber = value; }
+            get {
+                return _accountSequenceNumber;
+            }
+            set {
+                _accountSequenceNumber = value;                
+            }
         }
 
-        public String AcquireAckCode
+        public string AcquireAckCode
         {
-            get { return _acquireAckCode; }
-            set { _acquireAckCode = value; }
+            get {
+                return _acquireAckCode;
+            }
+            set {
+                _acquireAckCode = value;                
+            }
         }
 
-        public String Address1OfMerchant
+        public string Address1OfMerchant
         {
-            get { return _address1OfMerchant; }
-            set { _address1OfMerchant = value; }
+            get {
+                return _address1OfMerchant;
+            }
+            set {
+                _address1OfMerchant = value;                
+            }
         }
 
-        public String Address2OfMerchant
+        public string Address2OfMerchant
         {
-            get { return _address2OfMerchant; }
-            set { _address2OfMerchant = value; }
+            get {
+                return _address2OfMerchant;
+            }
+            set {
+                _address2OfMerchant = value;                
+            }
         }
 
-        public Int32 Amount
+        public int Amount
         {
-            get { return _amount; }
-            set { _amount = value; }
+            get {
+                return _amount;
+            }
+            set {
+                _amount = value;                
+            }
         }
 
-        public Int32 AmountOfCash
+        public int AmountOfCash
         {
-            get { return _amountOfCash; }
-            set { _amountOfCash = value; }
+            get {
+                return _amountOfCash;
+            }
+            set {
+                _amountOfCash = value;                
+            }
         }
 
-        public Int32 AmountOfGratuity
+        public int AmountOfGratuity
         {
-            get { return _amountOfGratuity; }
-            set { _amountOfGratuity = value; }
+            get {
+                return _amountOfGratuity;
+            }
+            set {
+                _amountOfGratuity = value;                
+            }
         }
 
-        public String ApplicationID
+        public string ApplicationID
         {
-            get { return _applicationID; }
-            set { _applicationID = value; }
+            get {
+                return _applicationID;
+            }
+            set {
+                _applicationID = value;                
+            }
         }
 
-        public String AuthCode
+        public string AuthCode
         {
-            get { return _authCode; }
-            set { _authCode = value; }
+            get {
+                return _authCode;
+            }
+            set {
+                _authCode = value;                
+            }
         }
 
         public CardVerificationMethod CardVerificationMethod
         {
-            get { return _cardVerificationMethod; }
-            set { _cardVerificationMethod = value; }
+            get {
+                return _cardVerificationMethod;
+            }
+            set {
+                _cardVerificationMethod = value;                
+            }
         }
 
-        public String ChipCardFileName
+        public string ChipCardFileName
         {
-            get { return _chipCardFileName; }
-            set { _chipCardFileName = value; }
+            get {
+                return _chipCardFileName;
+            }
+            set {
+                _chipCardFileName = value;                
+            }
         }
 
-        public String ChipCardPreferredName
+        public string ChipCardPreferredName
         {
-            get { return _chipCardPreferredName; }
-            set { _chipCardPreferredName = value; }
+            get {
+                return _chipCardPreferredName;
+            }
+            set {
+                _chipCardPreferredName = value;                
+            }
         }
 
-        public Decimal ConversionRate
+        public decimal ConversionRate
         {
-            get { return _conversionRate; }
-            set { _conversionRate = value; }
+            get {
+                return _conversionRate;
+            }
+            set {
+                _conversionRate = value;                
+            }
         }
 
-        public Decimal ConversionRateExponent
+        public decimal ConversionRateExponent
         {
-            get { return _conversionRateExponent; }
-            set { _conversionRateExponent = value; }
+            get {
+                return _conversionRateExponent;
+            }
+            set {
+                _conversionRateExponent = value;                
+            }
         }
 
-        public Int32 ConvertedAmount
+        public int ConvertedAmount
         {
-            get { return _convertedAmount; }
-            set { _convertedAmount = value; }
+            get {
+                return _convertedAmount;
+            }
+            set {
+                _convertedAmount = value;                
+            }
         }
 
-        public Decimal ConvertedAmountExponent
+        public decimal ConvertedAmountExponent
         {
-            get { return _convertedAmountExponent; }
-            set { _convertedAmountExponent = value; }
+            get {
+                return _convertedAmountExponent;
+            }
+            set {
+                _convertedAmountExponent = value;                
+            }
         }
 
-        public String ConvertedMediumOfExchangeCode
+        public string ConvertedMediumOfExchangeCode
         {
-            get { return _convertedMediumOfExchangeCode; }
-            set { _convertedMediumOfExchangeCode = value; }
+            get {
+                return _convertedMediumOfExchangeCode;
+            }
+            set {
+                _convertedMediumOfExchangeCode = value;                
+            }
         }
 
-        public String DateOfExpiration
+        public string DateOfExpiration
         {
-            get { return _dateOfExpiration; }
-            set { _dateOfExpiration = value; }
+            get {
+                return _dateOfExpiration;
+            }
+            set {
+                _dateOfExpiration = value;                
+            }
         }
 
-        public String DateOfStart
+        public string DateOfStart
         {
-            get { return _dateOfStart; }
-            set { _dateOfStart = value; }
+            get {
+                return _dateOfStart;
+            }
+            set {
+                _dateOfStart = value;                
+            }
         }
 
-        public Int32 DonationAmount
+        public int DonationAmount
         {
-            get { return _donationAmount; }
-            set { _donationAmount = value; }
+            get {
+                return _donationAmount;
+            }
+            set {
+                _donationAmount = value;                
+            }
         }
 
-        public String GemsNumber
+        public string GemsNumber
         {
-            get { return _gemsNumber; }
-            set { _gemsNumber = value; }
+            get {
+                return _gemsNumber;
+            }
+            set {
+                _gemsNumber = value;                
+            }
         }
 
         public InputType InputType
         {
-            get { return _inputType; }
-            set { _inputType = value; }
+            get {
+                return _inputType;
+            }
+            set {
+                _inputType = value;                
+            }
         }
 
-        public Boolean IsConvertedTransaction
+        public bool IsConvertedTransaction
         {
-            get { return _isConvertedTransaction; }
-            set { _isConvertedTransaction = value; }
+            get {
+                return _isConvertedTransaction;
+            }
+            set {
+                _isConvertedTransaction = value;                
+            }
         }
 
-        public Boolean IsLoyaltyTransaction
+        public bool IsLoyaltyTransaction
         {
-            get { return _isLoyaltyTransaction; }
-            set { _isLoyaltyTransaction = value; }
+            get {
+                return _isLoyaltyTransaction;
+            }
+            set {
+                _isLoyaltyTransaction = value;                
+            }
         }
 
-        public String MediumOfExchangeCode
+        public string MediumOfExchangeCode
         {
-            get { return _mediumOfExchangeCode; }
-            set { _mediumOfExchangeCode = value; }
+            get {
+                return _mediumOfExchangeCode;
+            }
+            set {
+                _mediumOfExchangeCode = value;                
+            }
         }
 
-        public String MerchantID
+        public string MerchantID
         {
-            get { return _merchantID; }
-            set { _merchantID = value; }
+            get {
+                return _merchantID;
+            }
+            set {
+                _merchantID = value;                
+            }
         }
 
-        public String Message
+        public string Message
         {
-            get { return _message; }
-            set { _message = value; }
+            get {
+                return _message;
+            }
+            set {
+                _message = value;                
+            }
         }
 
-        public String NameOfMerchant
+        public string NameOfMerchant
         {
-            get { return _nameOfMerchant; }
-            set { _nameOfMerchant = value; }
+            get {
+                return _nameOfMerchant;
+            }
+            set {
+                _nameOfMerchant = value;                
+            }
         }
 
-        public String PrimaryAccountNumber
+        public string PrimaryAccountNumber
         {
-            get { return _primaryAccountNumber; }
-            set { _primaryAccountNumber = value; }
+            get {
+                return _primaryAccountNumber;
+            }
+            set {
+                _primaryAccountNumber = value;                
+            }
         }
 
-        public String PrimaryAccountNumberSequence
+        public string PrimaryAccountNumberSequence
         {
-            get { return _primaryAccountNumberSequence; }
-            set { _primaryAccountNumberSequence = value; }
+            get {
+                return _primaryAccountNumberSequence;
+            }
+            set {
+                _primaryAccountNumberSequence = value;                
+            }
         }
 
-        public String ReceiptID
+        public string ReceiptID
         {
-            get { return _receiptID; }
-            set { _receiptID = value; }
+            get {
+                return _receiptID;
+            }
+            set {
+                _receiptID = value;                
+            }
         }
 
-        public Int32 RedeemedAmount
+        public int RedeemedAmount
         {
-            get { return _redeemedAmount; }
-            set { _redeemedAmount = value; }
+            get {
+                return _redeemedAmount;
+            }
+            set {
+                _redeemedAmount = value;                
+            }
         }
 
-        public String ReferenceReceipt
+        public string ReferenceReceipt
         {
-            get { return _referenceReceipt; }
-            set { _referenceReceipt = value; }
+            get {
+                return _referenceReceipt;
+            }
+            set {
+                _referenceReceipt = value;                
+            }
         }
 
-        public Int32 TotalAmount
+        public int TotalAmount
         {
-            get { return _totalAmount; }
-            set { _totalAmount = value; }
+            get {
+                return _totalAmount;
+            }
+            set {
+                _totalAmount = value;                
+            }
         }
 
         public DateTime TransactionDate
         {
-            get { return _transactionDate; }
-            set { _transactionDate = value; }
+            get {
+                return _transactionDate;
+            }
+            set {
+                _transactionDate = value;                
+            }
         }
 
         public TransactionType Type
         {
-            get { return _type; }
-            set { _type = value; }
+            get {
+                return _type;
+            }
+            set {
+                _type = value;                
+            }
         }
 
-        public String TerminalId
+        public string TerminalId
         {
-            get { return _terminalId; }
-            set { _terminalId = value; }
+            get {
+                return _terminalId;
+            }
+            set {
+                _terminalId = value;                
+            }
         }
-        #endregion
 
-        #region "Interface ISignatureDetails"
-        public void MapFromSource(Object source)
+        /// <summary>
+        /// Maps data from a source object to the SignatureDetails
+        /// </summary>
+        /// <param name="source">The source object to map values from</param>
+        public void MapFromSource(object source)
         {
-            if (source == null) return;
+            // A null source leaves every property unchanged.
+            if (source == null)
+            {
+                return;
+            }
 
-            // For all of the target object fields get data from the source object
-            GetType().InvokeMember("AccountNumber", BindingFlags.SetProperty, null, this, new Object[] { source.GetType().InvokeMember("AccountNumber", BindingFlags.GetProperty, null, source, new Object[] { }) });
-            GetType().InvokeMember("AccountSequenceNumber", BindingFlags.SetProperty, null, this, new Object[] { source.GetType().InvokeMember("AccountSequenceNumber", BindingFlags.GetProperty, null, source, new Object[] { }) });
-            GetType().InvokeMember("AcquireAckCode", BindingFlags.SetProperty, null, this, new Object[] { source.GetType().InvokeMember("AcquireAckCode", BindingFlags.GetProperty, null, source, new Object[] { }) });
-            GetType().InvokeMember("Address1OfMerchant", BindingFlags.SetProperty, null, this, new Object[] { source.GetType().InvokeMember("Address1OfMerchant", BindingFlags.GetProperty, null, source, new Object[] { }) });
-            GetType().InvokeMember("Address2OfMerchant", BindingFlags.SetProperty, null, this, new Object[] { source.GetType().InvokeMember("Address2OfMerchant", BindingFlags.GetProperty, null, source, new Object[] { }) });
-            GetType().InvokeMember("Amount", BindingFlags.SetProperty, null, this, new Object[] { source.GetType().InvokeMember("Amount", BindingFlags.GetProperty, null, source, new Object[] { }) });
-            GetType().InvokeMember("AmountOfCash", BindingFlags.SetProperty, null, this, new Object[] { source.GetType().InvokeMember("AmountOfCash", BindingFlags.GetProperty, null, source, new Object[] { }) });
-            GetType().InvokeMember("AmountOfGratuity", BindingFlags.SetProperty, null, this, new Object[] { source.GetType().InvokeMember("AmountOfGratuity", BindingFlags.GetProperty, null, source, new Object[] { }) });
-            GetType().InvokeMember("ApplicationID", BindingFlags.SetProperty, null, this, new Object[] { source.GetType().InvokeMember("ApplicationID", BindingFlags.GetProperty, null, source, new Object[] { }) });
-            GetType().InvokeMember("AuthCode", BindingFlags.SetProperty, null, this, new Object[] { source.GetType().InvokeMember("AuthCode", BindingFlags.GetProperty, null, source, new Object[] { }) });
-            GetType().InvokeMember("CardVerificationMethod", BindingFlags.SetProperty, null, this, new Object[] { (CardVerificationMethod)source.GetType().InvokeMember("CardVerificationMethod", BindingFlags.GetProperty, null, source, new Object[] { }) });
-            GetType().InvokeMember("ChipCardFileName", BindingFlags.SetProperty, null, this, new Object[] { source.GetType().InvokeMember("ChipCardFileName", BindingFlags.GetProperty, null, source, new Object[] { }) });
-            GetType().InvokeMember("ChipCardPreferredName", BindingFlags.SetProperty, null, this, new Object[] { source.GetType().InvokeMember("ChipCardPreferredName", BindingFlags.GetProperty, null, source, new Object[] { }) });
-            GetType().InvokeMember("ConversionRate", BindingFlags.SetProperty, null, this, new Object[] { source.GetType().InvokeMember("ConversionRate", BindingFlags.GetProperty, null, source, new Object[] { }) });
-            GetType().InvokeMember("ConversionRateExponent", BindingFlags.SetProperty, null, this, new Object[] { source.GetType().InvokeMember("ConversionRateExponent", BindingFlags.GetProperty, null, source, new Object[] { }) });
-            GetType().InvokeMember("ConvertedAmount", BindingFlags.SetProperty, null, this, new Object[] { source.GetType().InvokeMember("ConvertedAmount", BindingFlags.GetProperty, null, source, new Object[] { }) });
-            GetType().InvokeMember("ConvertedAmountExponent", BindingFlags.SetProperty, null, this, new Object[] { source.GetType().InvokeMember("ConvertedAmountExponent", BindingFlags.GetProperty, null, source, new Object[] { }) });
-            GetType().InvokeMember("ConvertedMediumOfExchangeCode", BindingFlags.SetProperty, null, this, new Object[] { source.GetType().InvokeMember("ConvertedMediumOfExchangeCode", BindingFlags.GetProperty, null, source, new Object[] { }) });
-            GetType().InvokeMember("DateOfExpiration", BindingFlags.SetProperty, null, this, new Object[] { source.GetType().InvokeMember("DateOfExpiration", BindingFlags.GetProperty, null, source, new Object[] { }) });
-            GetType().InvokeMember("DateOfStart", BindingFlags.SetProperty, null, this, new Object[] { source.GetType().InvokeMember("DateOfStart", BindingFlags.GetProperty, null, source, new Object[] { }) });
-            GetType().InvokeMember("DonationAmount", BindingFlags.SetProperty, null, this, new Object[] { source.GetType().InvokeMember("DonationAmount", BindingFlags.GetProperty, null, source, new Object[] { }) });
-            GetType().InvokeMember("GemsNumber", BindingFlags.SetProperty, null, this, new Object[] { source.GetType().InvokeMember("GemsNumber", BindingFlags.GetProperty, null, source, new Object[] { }) });
-            GetType().InvokeMember("InputType", BindingFlags.SetProperty, null, this, new Object[] { (InputType)source.GetType().InvokeMember("InputType", BindingFlags.GetProperty, null, source, new Object[] { }) });
-            GetType().InvokeMember("IsConvertedTransaction", BindingFlags.SetProperty, null, this, new Object[] { source.GetType().InvokeMember("IsConvertedTransaction", BindingFlags.GetProperty, null, source, new Object[] { }) });
-            GetType().InvokeMember("IsLoyaltyTransaction", BindingFlags.SetProperty, null, this, new Object[] { source.GetType().InvokeMember("IsLoyaltyTransaction", BindingFlags.GetProperty, null, source, new Object[] { }) });
-            GetType().InvokeMember("MediumOfExchangeCode", BindingFlags.SetProperty, null, this, new Object[] { source.GetType().InvokeMember("MediumOfExchangeCode", BindingFlags.GetProperty, null, source, new Object[] { }) });
-            GetType().InvokeMember("MerchantID", BindingFlags.SetProperty, null, this, new Object[] { source.GetType().InvokeMember("MerchantID", BindingFlags.GetProperty, null, source, new Object[] { }) });
-            GetType().InvokeMember("Message", BindingFlags.SetProperty, null, this, new Object[] { source.GetType().InvokeMember("Message", BindingFlags.GetProperty, null, source, new Object[] { }) });
-            GetType().InvokeMember("NameOfMerchant", BindingFlags.SetProperty, null, this, new Object[] { source.GetType().InvokeMember("NameOfMerchant", BindingFlags.GetProperty, null, source, new Object[] { }) });
-            GetType().InvokeMember("PrimaryAccountNumber", BindingFlags.SetProperty, null, this, new Object[] { source.GetType().InvokeMember("PrimaryAccountNumber", BindingFlags.GetProperty, null, source, new Object[] { }) });
-            GetType().InvokeMember("PrimaryAccountNumberSequence", BindingFlags.SetProperty, null, this, new Object[] { source.GetType().InvokeMember("PrimaryAccountNumberSequence", BindingFlags.GetProperty, null, source, new Object[] { }) });
-            GetType().InvokeMember("ReceiptID", BindingFlags.SetProperty, null, this, new Object[] { source.GetType().InvokeMember("ReceiptID", BindingFlags.GetProperty, null, source, new Object[] { }) });
-            GetType().InvokeMember("RedeemedAmount", BindingFlags.SetProperty, null, this, new Object[] { source.GetType().InvokeMember("RedeemedAmount", BindingFlags.GetProperty, null, source, new Object[] { }) });
-            GetType().InvokeMember("ReferenceReceipt", BindingFlags.SetProperty, null, this, new Object[] { source.GetType().InvokeMember("ReferenceReceipt", BindingFlags.GetProperty, null, source, new Object[] { }) });
-            GetType().InvokeMember("TotalAmount", BindingFlags.SetProperty, null, this, new Object[] { source.GetType().InvokeMember("TotalAmount", BindingFlags.GetProperty, null, source, new Object[] { }) });
-            GetType().InvokeMember("TransactionDate", BindingFlags.SetProperty, null, this, new Object[] { source.GetType().InvokeMember("TransactionDate", BindingFlags.GetProperty, null, source, new Object[] { }) });
-            GetType().InvokeMember("Type", BindingFlags.SetProperty, null, this, new Object[] { (TransactionType)source.GetType().InvokeMember("Type", BindingFlags.GetProperty, null, source, new Object[] { }) });
-            GetType().InvokeMember("TerminalId", BindingFlags.SetProperty, null, this, new Object[] { source.GetType().InvokeMember("TerminalId", BindingFlags.GetProperty, null, source, new Object[] { }) });
+            // Properties are copied one per line in alphabetical order with TerminalId last; the
+            // order matters only on failure, since a missing or mismatched property stops the copy
+            // with earlier properties updated and later ones as they were.
+            GetType().InvokeMember("AccountNumber", BindingFlags.SetProperty, null, this, new object[] { source.GetType().InvokeMember("AccountNumber", BindingFlags.GetProperty, null, source, new object[] {}) });
+            GetType().InvokeMember("AccountSequenceNumber", BindingFlags.SetProperty, null, this, new object[] { source.GetType().InvokeMember("AccountSequenceNumber", BindingFlags.GetProperty, null, source, new object[] {}) });
+            GetType().InvokeMember("AcquireAckCode", BindingFlags.SetProperty, null, this, new object[] { source.GetType().InvokeMember("AcquireAckCode", BindingFlags.GetProperty, null, source, new object[] {}) });
+            GetType().InvokeMember("Address1OfMerchant", BindingFlags.SetProperty, null, this, new object[] { source.GetType().InvokeMember("Address1OfMerchant", BindingFlags.GetProperty, null, source, new object[] {}) });
+            GetType().InvokeMember("Address2OfMerchant", BindingFlags.SetProperty, null, this, new object[] { source.GetType().InvokeMember("Address2OfMerchant", BindingFlags.GetProperty, null, source, new object[] {}) });
+            // The amounts are passed on as the boxed values the source returns, with no cast, so
+            // the reflection binder must be able to match each to its int setter.
+            GetType().InvokeMember("Amount", BindingFlags.SetProperty, null, this, new object[] { source.GetType().InvokeMember("Amount", BindingFlags.GetProperty, null, source, new object[] {}) });
+            GetType().InvokeMember("AmountOfCash", BindingFlags.SetProperty, null, this, new object[] { source.GetType().InvokeMember("AmountOfCash", BindingFlags.GetProperty, null, source, new object[] {}) });
+            GetType().InvokeMember("AmountOfGratuity", BindingFlags.SetProperty, null, this, new object[] { source.GetType().InvokeMember("AmountOfGratuity", BindingFlags.GetProperty, null, source, new object[] {}) });
+            GetType().InvokeMember("ApplicationID", BindingFlags.SetProperty, null, this, new object[] { source.GetType().InvokeMember("ApplicationID", BindingFlags.GetProperty, null, source, new object[] {}) });
+            GetType().InvokeMember("AuthCode", BindingFlags.SetProperty, null, this, new object[] { source.GetType().InvokeMember("AuthCode", BindingFlags.GetProperty, null, source, new object[] {}) });
+            // Enum properties are the only ones cast explicitly: the boxed source value is unboxed
+            // as CardVerificationMethod before being set, so a null here throws even though the
+            // string properties above accept null.
+            GetType().InvokeMember("CardVerificationMethod", BindingFlags.SetProperty, null, this, new object[] { ((CardVerificationMethod) source.GetType().InvokeMember("CardVerificationMethod", BindingFlags.GetProperty, null, source, new object[] {}))});
+            GetType().InvokeMember("ChipCardFileName", BindingFlags.SetProperty, null, this, new object[] { source.GetType().InvokeMember("ChipCardFileName", BindingFlags.GetProperty, null, source, new object[] {}) });
+            GetType().InvokeMember("ChipCardPreferredName", BindingFlags.SetProperty, null, this, new object[] { source.GetType().InvokeMember("ChipCardPreferredName", BindingFlags.GetProperty, null, source, new object[] {}) });
+            // Rate, exponents and converted amount are copied as separate values; no check here
+            // ties ConvertedAmount to Amount through the rate.
+            GetType().InvokeMember("ConversionRate", BindingFlags.SetProperty, null, this, new object[] { source.GetType().InvokeMember("ConversionRate", BindingFlags.GetProperty, null, source, new object[] {}) });
+            GetType().InvokeMember("ConversionRateExponent", BindingFlags.SetProperty, null, this, new object[] { source.GetType().InvokeMember("ConversionRateExponent", BindingFlags.GetProperty, null, source, new object[] {}) });
+            GetType().InvokeMember("ConvertedAmount", BindingFlags.SetProperty, null, this, new object[] { source.GetType().InvokeMember("ConvertedAmount", BindingFlags.GetProperty, null, source, new object[] {}) });
+            GetType().InvokeMember("ConvertedAmountExponent", BindingFlags.SetProperty, null, this, new object[] { source.GetType().InvokeMember("ConvertedAmountExponent", BindingFlags.GetProperty, null, source, new object[] {}) });
+            GetType().InvokeMember("ConvertedMediumOfExchangeCode", BindingFlags.SetProperty, null, this, new object[] { source.GetType().InvokeMember("ConvertedMediumOfExchangeCode", BindingFlags.GetProperty, null, source, new object[] {}) });
+            GetType().InvokeMember("DateOfExpiration", BindingFlags.SetProperty, null, this, new object[] { source.GetType().InvokeMember("DateOfExpiration", BindingFlags.GetProperty, null, source, new object[] {}) });
+            GetType().InvokeMember("DateOfStart", BindingFlags.SetProperty, null, this, new object[] { source.GetType().InvokeMember("DateOfStart", BindingFlags.GetProperty, null, source, new object[] {}) });
+            GetType().InvokeMember("DonationAmount", BindingFlags.SetProperty, null, this, new object[] { source.GetType().InvokeMember("DonationAmount", BindingFlags.GetProperty, null, source, new object[] {}) });
+            GetType().InvokeMember("GemsNumber", BindingFlags.SetProperty, null, this, new object[] { source.GetType().InvokeMember("GemsNumber", BindingFlags.GetProperty, null, source, new object[] {}) });
+            // Same unboxing cast as for CardVerificationMethod, here for InputType.
+            GetType().InvokeMember("InputType", BindingFlags.SetProperty, null, this, new object[] { ((InputType) source.GetType().InvokeMember("InputType", BindingFlags.GetProperty, null, source, new object[] {}))});
+            // The boolean flags are copied without a cast, like the amounts, so the source's
+            // values go straight to the binder.
+            GetType().InvokeMember("IsConvertedTransaction", BindingFlags.SetProperty, null, this, new object[] { source.GetType().InvokeMember("IsConvertedTransaction", BindingFlags.GetProperty, null, source, new object[] {}) });
+            GetType().InvokeMember("IsLoyaltyTransaction", BindingFlags.SetProperty, null, this, new object[] { source.GetType().InvokeMember("IsLoyaltyTransaction", BindingFlags.GetProperty, null, source, new object[] {}) });
+            GetType().InvokeMember("MediumOfExchangeCode", BindingFlags.SetProperty, null, this, new object[] { source.GetType().InvokeMember("MediumOfExchangeCode", BindingFlags.GetProperty, null, source, new object[] {}) });
+            GetType().InvokeMember("MerchantID", BindingFlags.SetProperty, null, this, new object[] { source.GetType().InvokeMember("MerchantID", BindingFlags.GetProperty, null, source, new object[] {}) });
+            GetType().InvokeMember("Message", BindingFlags.SetProperty, null, this, new object[] { source.GetType().InvokeMember("Message", BindingFlags.GetProperty, null, source, new object[] {}) });
+            GetType().InvokeMember("NameOfMerchant", BindingFlags.SetProperty, null, this, new object[] { source.GetType().InvokeMember("NameOfMerchant", BindingFlags.GetProperty, null, source, new object[] {}) });
+            GetType().InvokeMember("PrimaryAccountNumber", BindingFlags.SetProperty, null, this, new object[] { source.GetType().InvokeMember("PrimaryAccountNumber", BindingFlags.GetProperty, null, source, new object[] {}) });
+            GetType().InvokeMember("PrimaryAccountNumberSequence", BindingFlags.SetProperty, null, this, new object[] { source.GetType().InvokeMember("PrimaryAccountNumberSequence", BindingFlags.GetProperty, null, source, new object[] {}) });
+            GetType().InvokeMember("ReceiptID", BindingFlags.SetProperty, null, this, new object[] { source.GetType().InvokeMember("ReceiptID", BindingFlags.GetProperty, null, source, new object[] {}) });
+            GetType().InvokeMember("RedeemedAmount", BindingFlags.SetProperty, null, this, new object[] { source.GetType().InvokeMember("RedeemedAmount", BindingFlags.GetProperty, null, source, new object[] {}) });
+            GetType().InvokeMember("ReferenceReceipt", BindingFlags.SetProperty, null, this, new object[] { source.GetType().InvokeMember("ReferenceReceipt", BindingFlags.GetProperty, null, source, new object[] {}) });
+            GetType().InvokeMember("TotalAmount", BindingFlags.SetProperty, null, this, new object[] { source.GetType().InvokeMember("TotalAmount", BindingFlags.GetProperty, null, source, new object[] {}) });
+            // TransactionDate arrives as a boxed DateTime and is set unchanged, keeping the Kind
+            // and time of day the source carried.
+            GetType().InvokeMember("TransactionDate", BindingFlags.SetProperty, null, this, new object[] { source.GetType().InvokeMember("TransactionDate", BindingFlags.GetProperty, null, source, new object[] {}) });
+            // Unboxed as TransactionType like the other two enum properties; the source property
+            // must be named Type, not TypeRequest as in TransactionIn.
+            GetType().InvokeMember("Type", BindingFlags.SetProperty, null, this, new object[] { ((TransactionType) source.GetType().InvokeMember("Type", BindingFlags.GetProperty, null, source, new object[] {}))});
+            // Comes last here as in the other classes, so it is only updated once every other
+            // property has copied without error.
+            GetType().InvokeMember("TerminalId", BindingFlags.SetProperty, null, this, new object[] { source.GetType().InvokeMember("TerminalId", BindingFlags.GetProperty, null, source, new object[] {}) });
         }
-        #endregion
     }
 }

@@ -6,34 +6,46 @@ namespace ZENRIVAN.Terminal.Link.COMBridge.RetailMode
 {    
     public class TCPPortConfiguration : ITCPPortConfiguration
     {
-        #region Variables
-        private Int32 _port;
-        private String _terminalId;
-        #endregion
+        private int _port = default(int);
+        private string _terminalId = null;
 
-        #region Properties
-        public Int32 Port
+        public int Port
         {
-            get { return _port; }
-            set { _port = value; }
+            get {
+                return _port;
+            }
+            set {
+                _port = value;                
+            }
         }
 
-        public String TerminalId
+        public string TerminalId
         {
-            get { return _terminalId; }
-            set { _terminalId = value; }
+            get {
+                return _terminalId;
+            }
+            set {
+                _terminalId = value;                
+            }
         }
-        #endregion
 
-        #region "Interface ITCPPortConfiguration"
-        public void MapFromSource(Object source)
+        /// <summary>
+        /// Maps data from a source object to the TCPPortConfiguration
+        /// </summary>
+        /// <param name="source">The source object to map values from</param>
+        public void MapFromSource(object source)
         {
-            if (source == null) return;
+            // A null source leaves Port and TerminalId as they were.
+            if (source == null)
+            {
+                return;
+            }
 
-            // For all of the target object fields get data from the source object
-            GetType().InvokeMember("Port", BindingFlags.SetProperty, null, this, new Object[] { source.GetType().InvokeMember("Port", BindingFlags.GetProperty, null, source, new Object[] { }) });
-            GetType().InvokeMember("TerminalId", BindingFlags.SetProperty, null, this, new Object[] { source.GetType().InvokeMember("TerminalId", BindingFlags.GetProperty, null, source, new Object[] { }) });
+            // Port goes to an int setter, so a SerialPortConfiguration, whose Port is a string,
+            // cannot serve as the source; from another TCPPortConfiguration with Port 8080 and
+            // TerminalId T1, both values are copied across unchanged.
+            GetType().InvokeMember("Port", BindingFlags.SetProperty, null, this, new object[] { source.GetType().InvokeMember("Port", BindingFlags.GetProperty, null, source, new object[] {}) });
+            GetType().InvokeMember("TerminalId", BindingFlags.SetProperty, null, this, new object[] { source.GetType().InvokeMember("TerminalId", BindingFlags.GetProperty, null, source, new object[] {}) });
         }
-        #endregion
     }
 }

@@ -6,26 +6,33 @@ namespace ZENRIVAN.Terminal.Link.COMBridge.RetailMode
 {    
     public class TerminalConfiguration : ITerminalConfiguration
     {
-        #region Variables
-        private String _terminalId;
-        #endregion
+        private string _terminalId = null;
 
-        #region Properties
-        public String TerminalId
+        public string TerminalId
         {
-            get { return _terminalId; }
-            set { _terminalId = value; }
+            get {
+                return _terminalId;
+            }
+            set {
+                _terminalId = value;                
+            }
         }
-        #endregion
 
-        #region "Interface ITerminalConfiguration"
-        public void MapFromSource(Object source)
+        /// <summary>
+        /// Maps data from a source object to the TerminalConfiguration
+        /// </summary>
+        /// <param name="source">The source object to map values from</param>
+        public void MapFromSource(object source)
         {
-            if (source == null) return;
+            // A null source leaves TerminalId unchanged rather than clearing it.
+            if (source == null)
+            {
+                return;
+            }
 
-            // For all of the target object fields get data from the source object
-            GetType().InvokeMember("TerminalId", BindingFlags.SetProperty, null, this, new Object[] { source.GetType().InvokeMember("TerminalId", BindingFlags.GetProperty, null, source, new Object[] { }) });
+            // With a SignatureDetails source whose TerminalId is T1, this line sets TerminalId to
+            // T1 and reads nothing else from it.
+            GetType().InvokeMember("TerminalId", BindingFlags.SetProperty, null, this, new object[] { source.GetType().InvokeMember("TerminalId", BindingFlags.GetProperty, null, source, new object[] {}) });
         }
-        #endregion
     }
 }

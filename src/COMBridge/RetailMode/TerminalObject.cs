@@ -6,7 +6,9 @@ using ZENRIVAN.Terminal.Link.COMBridge.RetailMode;
 namespace ZENRIVAN.Terminal.Link.COMBridge.RetailMode
 {
     public class TerminalObject : ITerminalObject
-    {
-        public void MapFromSource(object source) { }
+    {            
+        public void MapFromSource(dynamic source)
+        {            
+        }
     }
 }

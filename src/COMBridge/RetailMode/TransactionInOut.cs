@@ -7,6 +7,8 @@
  * combined on the way: strings, amounts, rates and dates arrive exactly as the source returned
  * them. Only the five enum-typed values are unboxed to their enum types first.
  */
+using ZENRIVAN.Terminal.Link.Bridge.COM;
+
 namespace ZENRIVAN.Terminal.Link.COMBridge.RetailMode
 {
     using System;

@@ -5,6 +5,8 @@
  */
 using System;
 
+using ZENRIVAN.Terminal.Link.Bridge.COM;
+
 namespace ZENRIVAN.Terminal.Link.COMBridge.RetailMode
 {
     public class TransactionSummary : ITransactionSummary
@@ -54,7 +56,7 @@ namespace ZENRIVAN.Terminal.Link.COMBridge.RetailMode
                 null, this,
                 new object[]
                 {
-                    ((RetailMode.TransactionResponse) (source.GetType()
+                    ((TransactionResponse) (source.GetType()
                         .InvokeMember("TransactionOutcome", System.Reflection.BindingFlags.GetProperty, null, source,
                             new object[] {})))
                 });

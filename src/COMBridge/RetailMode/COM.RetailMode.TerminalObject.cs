@@ -1,9 +1,0 @@
-namespace ZENRIVAN.Terminal.Link.COMBridge.RetailMode
-{        
-  public class TerminalObject : ITerminalObject
-    {            
-        public void MapFromSource(dynamic source)
-        {            
-        }
-    }
-}
