@@ -5,6 +5,7 @@ using ZENRIVAN.Terminal.Link.Bridge.COM;
 using ZENRIVAN.Terminal.Link.Bridge.COM.RemoteSettle;
 using ZENRIVAN.Terminal.Link.StandIn;
 using Xunit;
+using RemoteSettleMode = ZENRIVAN.Terminal.Link.COMBridge.RemoteSettleMode;
 using RS = ZENRIVAN.Terminal.Link.Bridge.RemoteSettleTerminalService;
 
 namespace ZENRIVAN.Terminal.Link.Bridge.Tests
@@ -27,10 +28,16 @@ namespace ZENRIVAN.Terminal.Link.Bridge.Tests
 
         public RemoteStationBillResponse RemoteStationLock(RemoteStationLockRequest request)
         {
-            Seen.Add("lock " + request.StationID);
+            // Read and answered through the COMBridge classes, as a caller built on them would.
+            var lockRequest = new RemoteSettleMode.RemoteStationLockRequest();
+            lockRequest.MapFromSource(request);
+            Seen.Add("lock " + lockRequest.StationID);
             int amount;
-            bool known = Bills.TryGetValue(request.StationID, out amount);
-            return new RemoteStationBillResponse { Amount = amount, Currency = "EUR", Confirmation = known ? COM.RemoteSettle.Confirmation.Confirmed : COM.RemoteSettle.Confirmation.NotConfirmed };
+            bool known = Bills.TryGetValue(lockRequest.StationID, out amount);
+            var bill = new RemoteSettleMode.RemoteStationBillResponse { Amount = amount, Currency = "EUR", Confirmation = known ? COM.Confirmation.Confirmed : COM.Confirmation.NotConfirmed };
+            var answer = new RemoteStationBillResponse();
+            answer.MapFromSource(bill);
+            return answer;
         }
 
         public void RemoteStationUnLock(RemoteStationLockRequest request) { Seen.Add("unlock " + request.StationID); }

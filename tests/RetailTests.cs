@@ -5,6 +5,7 @@ using ZENRIVAN.Terminal.Link.Bridge.COM;
 using ZENRIVAN.Terminal.Link.Bridge.COM.Retail;
 using ZENRIVAN.Terminal.Link.StandIn;
 using Xunit;
+using RetailMode = ZENRIVAN.Terminal.Link.COMBridge.RetailMode;
 
 // Mono's service hosts are not safe to open side by side, so the classes with a stand-in host run one at a time.
 [assembly: CollectionBehavior(DisableTestParallelization = true)]
@@ -186,6 +187,27 @@ namespace ZENRIVAN.Terminal.Link.Bridge.Tests
             _bridge.ConfigurePrint(new ConfigurePrintRequest { IsEnabled = true });
             Assert.Equal(RequestStatus.Success, _bridge.SendPrint(new SendPrintRequest { Buffer = "line" }));
             Assert.Equal(RequestStatus.Failure, _bridge.SendPrint(new SendPrintRequest { Buffer = "" }));
+        }
+
+        [Fact]
+        public void ACallersCOMBridgeRequestReachesTheServiceAndItsAnswerComesBackIntoCOMBridge()
+        {
+            _bridge.PerformReport(new ReportIn { TypeRequest = ReportType.ZReport });
+            var request = new RetailMode.TransactionIn { Currency = "GBP", TransactionID = "C-1", TypeRequest = RetailMode.TransactionType.Sale, ValueIn = new RetailMode.ValueIn { Value1 = 720 } };
+            var bridgeRequest = new TransactionIn();
+            bridgeRequest.MapFromSource(request);
+            var outcome = new RetailMode.TransactionOut();
+            outcome.MapFromSource(_bridge.PerformTransaction(bridgeRequest));
+            Assert.Equal(720, outcome.Amount);
+            Assert.Equal("GBP", outcome.MediumOfExchangeCode);
+            Assert.Equal("C-1", outcome.MessageID);
+            Assert.Equal(RetailMode.TransactionType.Sale, outcome.TypeResponse);
+            Assert.Equal(TransactionResponse.Approved, outcome.TransactionResponse);
+
+            var report = new RetailMode.ReportOut();
+            report.MapFromSource(_bridge.PerformReport(new ReportIn { TypeRequest = ReportType.XReport }));
+            Assert.True(report.ReportIsValid);
+            Assert.Equal(720, report.SalesTotal);
         }
     }
 }

@@ -9,6 +9,8 @@ using System.Linq;
 using ZENRIVAN.Terminal.Link.Bridge.COM;
 using ZENRIVAN.Terminal.Link.Bridge.COM.Retail;
 using Settle = ZENRIVAN.Terminal.Link.Bridge.COM.RemoteSettle;
+using RetailMode = ZENRIVAN.Terminal.Link.COMBridge.RetailMode;
+using RemoteSettleMode = ZENRIVAN.Terminal.Link.COMBridge.RemoteSettleMode;
 
 namespace ZENRIVAN.Terminal.Link.Example
 {
@@ -52,10 +54,15 @@ namespace ZENRIVAN.Terminal.Link.Example
 
         public Settle.RemoteStationBillResponse RemoteStationLock(Settle.RemoteStationLockRequest request)
         {
-            Console.WriteLine("request: lock " + request.StationID);
+            // The till's own code works on the COMBridge classes; MapFromSource carries the values across.
+            var lockRequest = new RemoteSettleMode.RemoteStationLockRequest();
+            lockRequest.MapFromSource(request);
+            Console.WriteLine("request: lock " + lockRequest.StationID);
             int amount;
-            bool known = _bills.TryGetValue(request.StationID, out amount);
-            return new Settle.RemoteStationBillResponse { Amount = amount, Currency = "EUR", Confirmation = known ? Settle.Confirmation.Confirmed : Settle.Confirmation.NotConfirmed };
+            bool known = _bills.TryGetValue(lockRequest.StationID, out amount);
+            var bill = new Settle.RemoteStationBillResponse();
+            bill.MapFromSource(new RemoteSettleMode.RemoteStationBillResponse { Amount = amount, Currency = "EUR", Confirmation = known ? Confirmation.Confirmed : Confirmation.NotConfirmed });
+            return bill;
         }
 
         public void RemoteStationUnLock(Settle.RemoteStationLockRequest request) { Console.WriteLine("request: unlock " + request.StationID); }
@@ -85,7 +92,10 @@ namespace ZENRIVAN.Terminal.Link.Example
             retail.SetCOMCallBack(new Till());
             Console.WriteLine("subscribe: " + retail.SubscribeToTCPDevice(new AuthenticationDetails { SerialNumber = "TILL-1", UserName = "pos" },
                 new TCPPortConfiguration { Port = 8242 }, new ApplicationConfiguration { ServiceHostName = "localhost", LogLevel = Level.ERROR }));
-            var sale = retail.PerformTransaction(new TransactionIn { Currency = "EUR", TransactionID = "S-1", TypeRequest = TransactionType.Sale, ValueIn = new ValueIn { Value1 = amount } });
+            var saleRequest = new TransactionIn();
+            saleRequest.MapFromSource(new RetailMode.TransactionIn { Currency = "EUR", TransactionID = "S-1", TypeRequest = RetailMode.TransactionType.Sale, ValueIn = new RetailMode.ValueIn { Value1 = amount } });
+            var sale = new RetailMode.TransactionOut();
+            sale.MapFromSource(retail.PerformTransaction(saleRequest));
             Console.WriteLine("sale: " + sale.TypeResponse + " " + sale.Amount + " " + sale.MediumOfExchangeCode + " " + sale.TransactionResponse + " auth " + sale.AuthCode);
             var last = retail.GetLastTransaction(new GetLastTransactionRequest());
             Console.WriteLine("last: " + last.MessageID + " " + last.Amount + " " + last.TransactionResponse);

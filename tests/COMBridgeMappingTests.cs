@@ -1,0 +1,50 @@
+using System;
+using System.Reflection;
+using ZENRIVAN.Terminal.Link.Bridge.COM;
+using Xunit;
+using RetailMode = ZENRIVAN.Terminal.Link.COMBridge.RetailMode;
+using RemoteSettleMode = ZENRIVAN.Terminal.Link.COMBridge.RemoteSettleMode;
+using RS = ZENRIVAN.Terminal.Link.Bridge.RemoteSettleTerminalService;
+
+namespace ZENRIVAN.Terminal.Link.Bridge.Tests
+{
+    /// <summary>The rules of MapFromSource that the COMBridge classes rest on.</summary>
+    public class COMBridgeMappingTests
+    {
+        [Fact]
+        public void ValuesAndTheNestedValueInAreCopiedByNameAndANullSourceChangesNothing()
+        {
+            var source = new COM.Retail.TransactionIn { Currency = "EUR", TransactionID = "S-9", TypeRequest = TransactionType.Sale, ValueIn = new COM.Retail.ValueIn { Value1 = 40, Value2Info = "tip" } };
+            var request = new RetailMode.TransactionIn();
+            request.MapFromSource(source);
+            Assert.Equal("EUR", request.Currency);
+            Assert.Equal("S-9", request.TransactionID);
+            Assert.Equal(40, request.ValueIn.Value1);
+            Assert.Equal("tip", request.ValueIn.Value2Info);
+
+            var valueIn = request.ValueIn;
+            source.ValueIn.Value1 = 55;
+            request.MapFromSource(source);
+            Assert.Same(valueIn, request.ValueIn);
+            Assert.Equal(55, valueIn.Value1);
+
+            request.MapFromSource(null);
+            Assert.Equal("EUR", request.Currency);
+        }
+
+        [Fact]
+        public void EnumsCrossFromTheServiceAndAMissingNameStopsTheCopyPartWay()
+        {
+            var outcome = new RemoteSettleMode.TransactionFinalize();
+            outcome.MapFromSource(new RS.TransactionFinalize { Status = RS.TransactionResponse.Declined, UnpaidAmount = 300, Currency = "EUR" });
+            Assert.Equal(TransactionResponse.Declined, outcome.Status);
+            Assert.Equal(300, outcome.UnpaidAmount);
+
+            var request = new RetailMode.TransactionIn();
+            var error = Assert.ThrowsAny<Exception>(() => request.MapFromSource(new { Currency = "GBP" }));
+            Assert.IsType<MissingMethodException>(error is TargetInvocationException ? error.InnerException : error);
+            Assert.Equal("GBP", request.Currency);
+            Assert.Null(request.EPosNumber);
+        }
+    }
+}
