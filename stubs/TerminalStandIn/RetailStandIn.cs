@@ -172,15 +172,10 @@ namespace ZENRIVAN.Terminal.Link.StandIn
         public ReportOut PerformReport(ReportIn report)
         {
             var approved = _transactions.Where(t => t.TransactionResponse == TransactionResponse.Approved).ToList();
-            int sales = approved.Where(t => t.TypeResponse == TransactionType.Sale).Sum(t => t.Amount);
-            int refunds = approved.Where(t => t.TypeResponse == TransactionType.Refund).Sum(t => t.Amount);
-            var issuers = approved.GroupBy(t => t.NameOfCardScheme).Select(g => new GrandTotal
-            {
-                CardScheme = g.Key,
-                Sales = g.Where(t => t.TypeResponse == TransactionType.Sale).Sum(t => t.Amount),
-                Refunds = g.Where(t => t.TypeResponse == TransactionType.Refund).Sum(t => t.Amount),
-                Total = g.Sum(t => t.TypeResponse == TransactionType.Sale ? t.Amount : -t.Amount)
-            }).ToArray();
+            var all = Totals(null, approved);
+            int sales = (int)all.Sales;
+            int refunds = (int)all.Refunds;
+            var issuers = approved.GroupBy(t => t.NameOfCardScheme).Select(g => Totals(g.Key, g)).ToArray();
             var result = new ReportOut
             {
                 ReportIsValid = true,
@@ -206,6 +201,13 @@ namespace ZENRIVAN.Terminal.Link.StandIn
                 _transactions.Clear();
             }
             return result;
+        }
+
+        private static GrandTotal Totals(string cardScheme, IEnumerable<TransactionOut> approved)
+        {
+            int sales = approved.Where(t => t.TypeResponse == TransactionType.Sale).Sum(t => t.Amount);
+            int refunds = approved.Where(t => t.TypeResponse == TransactionType.Refund).Sum(t => t.Amount);
+            return new GrandTotal { CardScheme = cardScheme, Sales = sales, Refunds = refunds, Total = sales - refunds };
         }
     }
 }
