@@ -1,5 +1,7 @@
 using System;
+using System.Linq;
 using System.Reflection;
+using System.Runtime.InteropServices;
 using ZENRIVAN.Terminal.Link.Bridge.COM;
 using Xunit;
 using RetailMode = ZENRIVAN.Terminal.Link.COMBridge.RetailMode;
@@ -30,6 +32,17 @@ namespace ZENRIVAN.Terminal.Link.Bridge.Tests
 
             request.MapFromSource(null);
             Assert.Equal("EUR", request.Currency);
+
+            var remoteSettle = new COM.RemoteSettle.TransactionIn();
+            remoteSettle.MapFromSource(new RS.TransactionIn { Currency = "EUR", TypeRequest = RS.TransactionType.Sale, ValueIn = new RS.ValueIn { Value1 = 25 } });
+            Assert.Equal(25, remoteSettle.ValueIn.Value1);
+        }
+
+        [Fact]
+        public void EachCOMClassAndInterfaceHasItsOwnGuid()
+        {
+            var guids = typeof(COM.RemoteSettle.TransactionIn).Assembly.GetTypes().Where(t => t.IsDefined(typeof(GuidAttribute), false)).GroupBy(t => t.GUID);
+            Assert.Empty(guids.Where(g => g.Count() > 1).Select(g => string.Join(", ", g)));
         }
 
         [Fact]

@@ -133,10 +133,15 @@ namespace ZENRIVAN.Terminal.Link.Bridge.Tests
             Assert.Equal(2, _callback.Eod.Transactions.ToArray().Length);
             Assert.Equal("Card", _callback.Eod.IssuerTotals.ToArray().Single().CardScheme);
             Assert.Equal("TOTAL 2500", _callback.Eod.Lines.ToArray().Single().Text);
+            var eod = (RS.EODReport)_callback.Eod.MapToEmptySource(new RS.EODReport());
+            Assert.Equal("Card", eod.IssuerTotals.Single().CardScheme);
+            Assert.Equal("TOTAL 2500", eod.Lines.Single().Text);
+            Assert.Equal(2, eod.Transactions.Length);
 
             _service.Unlock("T2", "7");
             Assert.Equal(new[] { "stations 7", "lock T1", "lock T9", "receipt", "unlock T2" }, _callback.Seen);
             _bridge.Unsubscribe();
+            Assert.Equal("TABLE T1 25.00", ((RS.Receipt)_callback.GetReceipt(null).MapToEmptySource(new RS.Receipt())).Lines.Single().Text);
         }
     }
 }

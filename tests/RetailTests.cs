@@ -92,6 +92,8 @@ namespace ZENRIVAN.Terminal.Link.Bridge.Tests
             Assert.Equal(new[] { "Busy", "Connected", "outcome Success" }, _callback.Seen);
             Assert.Same(sale, _callback.Outcome);
             Assert.Equal("Sale 1250 EUR Approved", _callback.Prints.Single().Receipts.ToArray()[0].Lines.ToArray().Single().Text);
+            var print = (Service.PrintIn)_callback.Prints.Single().MapToEmptySource(new Service.PrintIn());
+            Assert.Equal("Sale 1250 EUR Approved", print.Receipts[0].Lines.Single().Text);
 
             Assert.Equal(TransactionType.Refund, Sale(300, TransactionType.Refund).TypeResponse);
             Assert.Equal(TransactionResponse.Declined, Sale(0).TransactionResponse);
@@ -174,6 +176,10 @@ namespace ZENRIVAN.Terminal.Link.Bridge.Tests
             Assert.Equal(700m, issuer.Total);
             Assert.Equal(new[] { "Approved", "Approved", "Declined" }, report.Transactions.ToArray().Select(t => t.TransactionOutcome.ToString()));
             Assert.Equal("XReport TOTAL 700", report.Lines.ToArray().Single().Text);
+            var copy = (Service.ReportOut)report.MapToEmptySource(new Service.ReportOut());
+            Assert.Equal(700m, copy.IssuerTotals.Single().Total);
+            Assert.Equal("XReport TOTAL 700", copy.Lines.Single().Text);
+            Assert.Equal(1000, copy.Transactions[0].TransactionAmount);
 
             Assert.Equal(700, _bridge.PerformReport(new ReportIn { TypeRequest = ReportType.ZReport }).Total);
             Assert.Empty(_bridge.PerformReport(new ReportIn { TypeRequest = ReportType.XReport }).Transactions.ToArray());

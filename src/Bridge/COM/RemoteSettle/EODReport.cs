@@ -442,7 +442,7 @@ namespace ZENRIVAN.Terminal.Link.Bridge.COM.RemoteSettle {
                     // The slot is filled with whatever the element's MapToEmptySource returns. The
                     // element type decides that result, and it must be assignable to the target
                     // array's element type, or the assignment throws at run time.
-                    source.CurrentSessionIssuerTotals[arrayIndex] = categoryListWrapperList.MapToEmptySource(categoryListWrapperList);
+                    source.CurrentSessionIssuerTotals[arrayIndex] = categoryListWrapperList.MapToEmptySource(newObject);
                 }
             }
             source.CurrentSessionTotalRefund = this.CurrentSessionTotalRefund;
@@ -458,7 +458,7 @@ namespace ZENRIVAN.Terminal.Link.Bridge.COM.RemoteSettle {
                 for (int arrayIndex = 0; arrayIndex < issuerTotalsArray.Length; arrayIndex++) {
                     var categoryListWrapperList = issuerTotalsArray[arrayIndex];
                     var newObject = Activator.CreateInstance(source.IssuerTotals.GetType().GetElementType());
-                    source.IssuerTotals[arrayIndex] = categoryListWrapperList.MapToEmptySource(categoryListWrapperList);
+                    source.IssuerTotals[arrayIndex] = categoryListWrapperList.MapToEmptySource(newObject);
                 }
             }
             if( !(this.Lines is null )) {
@@ -471,7 +471,7 @@ namespace ZENRIVAN.Terminal.Link.Bridge.COM.RemoteSettle {
                 for (int arrayIndex = 0; arrayIndex < linesArray.Length; arrayIndex++) {
                     var categoryListWrapperList = linesArray[arrayIndex];
                     var newObject = Activator.CreateInstance(source.Lines.GetType().GetElementType());
-                    source.Lines[arrayIndex] = categoryListWrapperList.MapToEmptySource(categoryListWrapperList);
+                    source.Lines[arrayIndex] = categoryListWrapperList.MapToEmptySource(newObject);
                 }
             }
             if( !(this.PreviousSessionIssuerTotals is null )) {
@@ -484,7 +484,7 @@ namespace ZENRIVAN.Terminal.Link.Bridge.COM.RemoteSettle {
                 for (int arrayIndex = 0; arrayIndex < previousSessionIssuerTotalsArray.Length; arrayIndex++) {
                     var categoryListWrapperList = previousSessionIssuerTotalsArray[arrayIndex];
                     var newObject = Activator.CreateInstance(source.PreviousSessionIssuerTotals.GetType().GetElementType());
-                    source.PreviousSessionIssuerTotals[arrayIndex] = categoryListWrapperList.MapToEmptySource(categoryListWrapperList);
+                    source.PreviousSessionIssuerTotals[arrayIndex] = categoryListWrapperList.MapToEmptySource(newObject);
                 }
             }
             // Scalars are written through dynamic binding, so a target member with an incompatible
@@ -507,7 +507,7 @@ namespace ZENRIVAN.Terminal.Link.Bridge.COM.RemoteSettle {
                 for (int arrayIndex = 0; arrayIndex < transactionsArray.Length; arrayIndex++) {
                     var categoryListWrapperList = transactionsArray[arrayIndex];
                     var newObject = Activator.CreateInstance(source.Transactions.GetType().GetElementType());
-                    source.Transactions[arrayIndex] = categoryListWrapperList.MapToEmptySource(categoryListWrapperList);
+                    source.Transactions[arrayIndex] = categoryListWrapperList.MapToEmptySource(newObject);
                 }
             }
             source.TerminalId = this.TerminalId;

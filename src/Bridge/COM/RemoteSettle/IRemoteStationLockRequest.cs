@@ -3,7 +3,7 @@ using System.Runtime.InteropServices;
 
 namespace ZENRIVAN.Terminal.Link.Bridge.COM.RemoteSettle
 {
-    [Guid("0d83f19b-753f-4bc8-907c-9f3df9314e47")]
+    [Guid("7632c052-58a6-45da-ba0b-dc7f725c4fe5")]
     [InterfaceType(ComInterfaceType.InterfaceIsDual)]
     [ComVisible(true)]
     public interface IRemoteStationLockRequest

@@ -107,7 +107,7 @@ namespace ZENRIVAN.Terminal.Link.Bridge.COM.RemoteSettle
                                 {
                                     var element = array[i];
                                     var lineItem = Activator.CreateInstance(source.Lines.GetType().GetElementType());
-                                    source.Lines[i] = element.MapToEmptySource(element);
+                                    source.Lines[i] = element.MapToEmptySource(lineItem);
                                 }
                         }
                     

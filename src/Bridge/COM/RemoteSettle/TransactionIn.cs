@@ -4,7 +4,7 @@ using System.ServiceModel;
 
 namespace ZENRIVAN.Terminal.Link.Bridge.COM.RemoteSettle
 {
-    [Guid("78510371-EBDA-4791-9149-EBAE1B9D8918")]
+    [Guid("32517C29-FDDF-458A-B4C8-C30CC209B710")]
     public interface ITransactionIn
     {
         [DispId(1)]
@@ -55,6 +55,7 @@ namespace ZENRIVAN.Terminal.Link.Bridge.COM.RemoteSettle
             Note = source.Note;
             TransactionID = source.TransactionID;
             TypeRequest = (TransactionType) Enum.Parse(typeof (TransactionType), source.TypeRequest.ToString());
+            ValueIn = new ValueIn();
             ValueIn.MapFromSource(source.ValueIn);
             TerminalId = source.TerminalId;
         }

@@ -96,7 +96,7 @@ namespace ZENRIVAN.Terminal.Link.Bridge.COM.Retail
                 {
                     Receipt _Receipt = _Receipts[i];
                     var RemoteItems = Activator.CreateInstance(source.Receipts.GetType().GetElementType());
-                    source.Receipts[i] = _Receipt.MapToEmptySource(_Receipt);
+                    source.Receipts[i] = _Receipt.MapToEmptySource(RemoteItems);
                 }
             }
 

@@ -94,9 +94,9 @@ namespace ZENRIVAN.Terminal.Link.Bridge.COM.Retail
                 {
                     var line = lines[i];
 
-                    Activator.CreateInstance(source.Lines.GetType().GetElementType());
+                    var item = Activator.CreateInstance(source.Lines.GetType().GetElementType());
 
-                    source.Lines[i] = line.MapToEmptySource(line);
+                    source.Lines[i] = line.MapToEmptySource(item);
                 }
             }
 

@@ -291,10 +291,9 @@ namespace ZENRIVAN.Terminal.Link.Bridge.COM.Retail
                 {
                     var CurrentSessionIssuerTotalsObj = list[i];
                     var item = Activator.CreateInstance(source.CurrentSessionIssuerTotals.GetType().GetElementType());
-                    // Each element maps itself through MapToEmptySource, receiving itself as the
-                    // argument, and the result is stored at the same index. That result must be
-                    // assignable to the new array's element type, or the store fails at run time.
-                    source.CurrentSessionIssuerTotals[i] = CurrentSessionIssuerTotalsObj.MapToEmptySource(CurrentSessionIssuerTotalsObj);
+                    // Each element fills a new target element through MapToEmptySource, and the
+                    // result is stored at the same index.
+                    source.CurrentSessionIssuerTotals[i] = CurrentSessionIssuerTotalsObj.MapToEmptySource(item);
                 }
             }
             // Scalar totals are set between the collection steps, so if a later collection step
@@ -312,7 +311,7 @@ namespace ZENRIVAN.Terminal.Link.Bridge.COM.Retail
                 {
                     var IssuerTotalsObj = list[i];
                     var item = Activator.CreateInstance(source.IssuerTotals.GetType().GetElementType());
-                    source.IssuerTotals[i] = IssuerTotalsObj.MapToEmptySource(IssuerTotalsObj);
+                    source.IssuerTotals[i] = IssuerTotalsObj.MapToEmptySource(item);
                 }
             }
                         if (Lines != null)
@@ -325,7 +324,7 @@ namespace ZENRIVAN.Terminal.Link.Bridge.COM.Retail
                 {
                     var LinesObj = list[i];
                     var item = Activator.CreateInstance(source.Lines.GetType().GetElementType());
-                    source.Lines[i] = LinesObj.MapToEmptySource(LinesObj);
+                    source.Lines[i] = LinesObj.MapToEmptySource(item);
                 }
             }
                         if (PreviousSessionIssuerTotals != null)
@@ -338,7 +337,7 @@ namespace ZENRIVAN.Terminal.Link.Bridge.COM.Retail
                 {
                     var PreviousSessionIssuerTotalsObj = list[i];
                     var item = Activator.CreateInstance(source.PreviousSessionIssuerTotals.GetType().GetElementType());
-                    source.PreviousSessionIssuerTotals[i] = PreviousSessionIssuerTotalsObj.MapToEmptySource(PreviousSessionIssuerTotalsObj);
+                    source.PreviousSessionIssuerTotals[i] = PreviousSessionIssuerTotalsObj.MapToEmptySource(item);
                 }
             }
             source.PreviousSessionTotalRefund = (long)PreviousSessionTotalRefund;
@@ -360,7 +359,7 @@ namespace ZENRIVAN.Terminal.Link.Bridge.COM.Retail
                 {
                     var TransactionsObj = list[i];
                     var item = Activator.CreateInstance(source.Transactions.GetType().GetElementType());
-                    source.Transactions[i] = TransactionsObj.MapToEmptySource(TransactionsObj);
+                    source.Transactions[i] = TransactionsObj.MapToEmptySource(item);
                 }
             }
             // Returns the same instance that was passed in, now filled. No copy is made.
