@@ -16,7 +16,7 @@ using ZENRIVAN.Terminal.Link.Bridge.Service;
 
 namespace ZENRIVAN.Terminal.Link.Bridge
 {
-    internal partial class Logging
+    internal class Logging
     {
         #region Class Fields
         private const double ShrinkPercent = 0.25;
@@ -126,12 +126,12 @@ namespace ZENRIVAN.Terminal.Link.Bridge
                         int writeLines = GetLineCount(message);
                         if (_lineCount + writeLines > _maxSizeOfLog)
                         {
-                            var strged = File.ReadAllLines(_pathToLog);
+                            var lines = File.ReadAllLines(_pathToLog);
                             // Example: with a cap of 10000, 10000 lines held, 2 incoming and a
                             // shrink of 2500, start is 2502. That leaves 7498 lines, and 7500
                             // after the append.
                             var linesToSkip = Math.Max(_lineCount + writeLines - _maxSizeOfLog + _shrinkLines, 0);
-                            File.WriteAllLines(_pathToLog, strged.Skip(linesToSkip).ToArray());
+                            File.WriteAllLines(_pathToLog, lines.Skip(linesToSkip).ToArray());
                             _lineCount = _lineCount - linesToSkip;
                         }
 

@@ -20,7 +20,7 @@ namespace ZENRIVAN.Terminal.Link.Bridge
     /// a callback is in progress.
     /// </summary>
     [CallbackBehavior(ConcurrencyMode = ConcurrencyMode.Reentrant, UseSynchronizationContext = false)]
-    internal partial class WrapperCallback_RemoteSettle : PS_Terminal_Link_RemoteSettle_Callback
+    internal class WrapperCallback_RemoteSettle : PS_Terminal_Link_RemoteSettle_Callback
     {
         private PS_Terminal_Link_RemoteSettle_Callback _clientCallback;
 

@@ -17,7 +17,7 @@ namespace ZENRIVAN.Terminal.Link.Bridge
     /// context, and reentrancy lets a handler call the service during a callback.
     /// </summary>
     [CallbackBehavior(ConcurrencyMode = ConcurrencyMode.Reentrant, UseSynchronizationContext = false)]
-    internal partial class WrapperCallback_Retail : PS_Terminal_Link_Callback
+    internal class WrapperCallback_Retail : PS_Terminal_Link_Callback
     {
         private PS_Terminal_Link_Callback _clientCallback;
 

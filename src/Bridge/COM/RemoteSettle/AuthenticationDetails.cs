@@ -74,7 +74,7 @@ namespace ZENRIVAN.Terminal.Link.Bridge.COM.RemoteSettle
 		/// </summary>
 		public ZENRIVAN.Terminal.Link.Bridge.RemoteSettleTerminalService.AuthenticationDetails MapToSource()
 		{
-			var source = new ZENRIVAN.Terminal.Link.Bridge.RemoteSettleTerminalService.AuthenticationDetails() 
+			return new ZENRIVAN.Terminal.Link.Bridge.RemoteSettleTerminalService.AuthenticationDetails() 
       { 
         
         Password = Password,
@@ -86,7 +86,6 @@ namespace ZENRIVAN.Terminal.Link.Bridge.COM.RemoteSettle
         TerminalId = TerminalId
         
 			};
-			return source;
 		}
 		
     /// <summary>

@@ -53,13 +53,11 @@ namespace ZENRIVAN.Terminal.Link.Bridge.COM.RemoteSettle
         {
             // A new message is built on every call, so later changes to this object do not reach
             // one already returned.
-            ZENRIVAN.Terminal.Link.Bridge.RemoteSettleTerminalService.ConfigurePrintRequest destination = new ZENRIVAN.Terminal.Link.Bridge.RemoteSettleTerminalService.ConfigurePrintRequest
+            return new ZENRIVAN.Terminal.Link.Bridge.RemoteSettleTerminalService.ConfigurePrintRequest
             {
                 IsEnabled = this.IsEnabled,
                 TerminalId = this.TerminalId
             };
-
-            return destination;
         }
 
         /// <summary>

@@ -344,11 +344,10 @@ namespace ZENRIVAN.Terminal.Link.Bridge.COM.RemoteSettle {
                 // creates a two-slot array and stores it on source before any slot is filled.
                 currentSessionIssuerTotalsField.SetValue(source, Array.CreateInstance(currentSessionIssuerTotalsField.PropertyType.GetElementType(), currentSessionIssuerTotalsArray.Length), null);
                 for (int arrayIndex = 0; arrayIndex < currentSessionIssuerTotalsArray.Length; arrayIndex++) {
-                    var categoryListWrapperList = currentSessionIssuerTotalsArray[arrayIndex];
-                    var newObject = Activator.CreateInstance(source.CurrentSessionIssuerTotals.GetType().GetElementType());
+                    var element = currentSessionIssuerTotalsArray[arrayIndex];
                     // Each slot receives a fresh service object from the element's own
                     // MapToSource. Slot i always corresponds to wrapper item i.
-                    source.CurrentSessionIssuerTotals[arrayIndex] = categoryListWrapperList.MapToSource();
+                    source.CurrentSessionIssuerTotals[arrayIndex] = element.MapToSource();
                 }
             }
             source.CurrentSessionTotalRefund = this.CurrentSessionTotalRefund;
@@ -362,9 +361,8 @@ namespace ZENRIVAN.Terminal.Link.Bridge.COM.RemoteSettle {
                 var issuerTotalsField = issuerTotalsType.GetProperty("IssuerTotals");
                 issuerTotalsField.SetValue(source, Array.CreateInstance(issuerTotalsField.PropertyType.GetElementType(), issuerTotalsArray.Length), null);
                 for (int arrayIndex = 0; arrayIndex < issuerTotalsArray.Length; arrayIndex++) {
-                    var categoryListWrapperList = issuerTotalsArray[arrayIndex];
-                    var newObject = Activator.CreateInstance(source.IssuerTotals.GetType().GetElementType());
-                    source.IssuerTotals[arrayIndex] = categoryListWrapperList.MapToSource();
+                    var element = issuerTotalsArray[arrayIndex];
+                    source.IssuerTotals[arrayIndex] = element.MapToSource();
                 }
             }
             // Lines are converted item by item into a Lines array of the same length as the
@@ -375,9 +373,8 @@ namespace ZENRIVAN.Terminal.Link.Bridge.COM.RemoteSettle {
                 var linesField = linesType.GetProperty("Lines");
                 linesField.SetValue(source, Array.CreateInstance(linesField.PropertyType.GetElementType(), linesArray.Length), null);
                 for (int arrayIndex = 0; arrayIndex < linesArray.Length; arrayIndex++) {
-                    var categoryListWrapperList = linesArray[arrayIndex];
-                    var newObject = Activator.CreateInstance(source.Lines.GetType().GetElementType());
-                    source.Lines[arrayIndex] = categoryListWrapperList.MapToSource();
+                    var element = linesArray[arrayIndex];
+                    source.Lines[arrayIndex] = element.MapToSource();
                 }
             }
             // The previous session's totals are written to their own array, independent of the
@@ -388,9 +385,8 @@ namespace ZENRIVAN.Terminal.Link.Bridge.COM.RemoteSettle {
                 var previousSessionIssuerTotalsField = previousSessionIssuerTotalsType.GetProperty("PreviousSessionIssuerTotals");
                 previousSessionIssuerTotalsField.SetValue(source, Array.CreateInstance(previousSessionIssuerTotalsField.PropertyType.GetElementType(), previousSessionIssuerTotalsArray.Length), null);
                 for (int arrayIndex = 0; arrayIndex < previousSessionIssuerTotalsArray.Length; arrayIndex++) {
-                    var categoryListWrapperList = previousSessionIssuerTotalsArray[arrayIndex];
-                    var newObject = Activator.CreateInstance(source.PreviousSessionIssuerTotals.GetType().GetElementType());
-                    source.PreviousSessionIssuerTotals[arrayIndex] = categoryListWrapperList.MapToSource();
+                    var element = previousSessionIssuerTotalsArray[arrayIndex];
+                    source.PreviousSessionIssuerTotals[arrayIndex] = element.MapToSource();
                 }
             }
             source.PreviousSessionTotalRefund = this.PreviousSessionTotalRefund;
@@ -408,9 +404,8 @@ namespace ZENRIVAN.Terminal.Link.Bridge.COM.RemoteSettle {
                 var transactionsField = transactionsType.GetProperty("Transactions");
                 transactionsField.SetValue(source, Array.CreateInstance(transactionsField.PropertyType.GetElementType(), transactionsArray.Length), null);
                 for (int arrayIndex = 0; arrayIndex < transactionsArray.Length; arrayIndex++) {
-                    var categoryListWrapperList = transactionsArray[arrayIndex];
-                    var newObject = Activator.CreateInstance(source.Transactions.GetType().GetElementType());
-                    source.Transactions[arrayIndex] = categoryListWrapperList.MapToSource();
+                    var element = transactionsArray[arrayIndex];
+                    source.Transactions[arrayIndex] = element.MapToSource();
                 }
             }
             source.TerminalId = this.TerminalId;
@@ -437,12 +432,12 @@ namespace ZENRIVAN.Terminal.Link.Bridge.COM.RemoteSettle {
                 // target had before are dropped rather than merged.
                 currentSessionIssuerTotalsField.SetValue(source, Array.CreateInstance(currentSessionIssuerTotalsField.PropertyType.GetElementType(), currentSessionIssuerTotalsArray.Length), null);
                 for (int arrayIndex = 0; arrayIndex < currentSessionIssuerTotalsArray.Length; arrayIndex++) {
-                    var categoryListWrapperList = currentSessionIssuerTotalsArray[arrayIndex];
+                    var element = currentSessionIssuerTotalsArray[arrayIndex];
                     var newObject = Activator.CreateInstance(source.CurrentSessionIssuerTotals.GetType().GetElementType());
                     // The slot is filled with whatever the element's MapToEmptySource returns. The
                     // element type decides that result, and it must be assignable to the target
                     // array's element type, or the assignment throws at run time.
-                    source.CurrentSessionIssuerTotals[arrayIndex] = categoryListWrapperList.MapToEmptySource(newObject);
+                    source.CurrentSessionIssuerTotals[arrayIndex] = element.MapToEmptySource(newObject);
                 }
             }
             source.CurrentSessionTotalRefund = this.CurrentSessionTotalRefund;
@@ -456,9 +451,9 @@ namespace ZENRIVAN.Terminal.Link.Bridge.COM.RemoteSettle {
                 // length and slot order as the session arrays.
                 issuerTotalsField.SetValue(source, Array.CreateInstance(issuerTotalsField.PropertyType.GetElementType(), issuerTotalsArray.Length), null);
                 for (int arrayIndex = 0; arrayIndex < issuerTotalsArray.Length; arrayIndex++) {
-                    var categoryListWrapperList = issuerTotalsArray[arrayIndex];
+                    var element = issuerTotalsArray[arrayIndex];
                     var newObject = Activator.CreateInstance(source.IssuerTotals.GetType().GetElementType());
-                    source.IssuerTotals[arrayIndex] = categoryListWrapperList.MapToEmptySource(newObject);
+                    source.IssuerTotals[arrayIndex] = element.MapToEmptySource(newObject);
                 }
             }
             if( !(this.Lines is null )) {
@@ -469,9 +464,9 @@ namespace ZENRIVAN.Terminal.Link.Bridge.COM.RemoteSettle {
                 // four lines give four slots.
                 linesField.SetValue(source, Array.CreateInstance(linesField.PropertyType.GetElementType(), linesArray.Length), null);
                 for (int arrayIndex = 0; arrayIndex < linesArray.Length; arrayIndex++) {
-                    var categoryListWrapperList = linesArray[arrayIndex];
+                    var element = linesArray[arrayIndex];
                     var newObject = Activator.CreateInstance(source.Lines.GetType().GetElementType());
-                    source.Lines[arrayIndex] = categoryListWrapperList.MapToEmptySource(newObject);
+                    source.Lines[arrayIndex] = element.MapToEmptySource(newObject);
                 }
             }
             if( !(this.PreviousSessionIssuerTotals is null )) {
@@ -482,9 +477,9 @@ namespace ZENRIVAN.Terminal.Link.Bridge.COM.RemoteSettle {
                 // under their own property name.
                 previousSessionIssuerTotalsField.SetValue(source, Array.CreateInstance(previousSessionIssuerTotalsField.PropertyType.GetElementType(), previousSessionIssuerTotalsArray.Length), null);
                 for (int arrayIndex = 0; arrayIndex < previousSessionIssuerTotalsArray.Length; arrayIndex++) {
-                    var categoryListWrapperList = previousSessionIssuerTotalsArray[arrayIndex];
+                    var element = previousSessionIssuerTotalsArray[arrayIndex];
                     var newObject = Activator.CreateInstance(source.PreviousSessionIssuerTotals.GetType().GetElementType());
-                    source.PreviousSessionIssuerTotals[arrayIndex] = categoryListWrapperList.MapToEmptySource(newObject);
+                    source.PreviousSessionIssuerTotals[arrayIndex] = element.MapToEmptySource(newObject);
                 }
             }
             // Scalars are written through dynamic binding, so a target member with an incompatible
@@ -505,9 +500,9 @@ namespace ZENRIVAN.Terminal.Link.Bridge.COM.RemoteSettle {
                 // the snapshot.
                 transactionsField.SetValue(source, Array.CreateInstance(transactionsField.PropertyType.GetElementType(), transactionsArray.Length), null);
                 for (int arrayIndex = 0; arrayIndex < transactionsArray.Length; arrayIndex++) {
-                    var categoryListWrapperList = transactionsArray[arrayIndex];
+                    var element = transactionsArray[arrayIndex];
                     var newObject = Activator.CreateInstance(source.Transactions.GetType().GetElementType());
-                    source.Transactions[arrayIndex] = categoryListWrapperList.MapToEmptySource(newObject);
+                    source.Transactions[arrayIndex] = element.MapToEmptySource(newObject);
                 }
             }
             source.TerminalId = this.TerminalId;

@@ -45,12 +45,10 @@ namespace ZENRIVAN.Terminal.Link.Bridge.COM.RemoteSettle
         public ZENRIVAN.Terminal.Link.Bridge.RemoteSettleTerminalService.GetCurrentStatusRequest MapToSource()
         {
             // Each call returns a new message holding the current TerminalId.
-            ZENRIVAN.Terminal.Link.Bridge.RemoteSettleTerminalService.GetCurrentStatusRequest destination = new ZENRIVAN.Terminal.Link.Bridge.RemoteSettleTerminalService.GetCurrentStatusRequest
+            return new ZENRIVAN.Terminal.Link.Bridge.RemoteSettleTerminalService.GetCurrentStatusRequest
             {
                 TerminalId = this.TerminalId
             };
-
-            return destination;
         }
 
         /// <summary>

@@ -30,12 +30,10 @@ namespace ZENRIVAN.Terminal.Link.Bridge.COM.RemoteSettle
 
         public ZENRIVAN.Terminal.Link.Bridge.RemoteSettleTerminalService.GetLastTransactionRequest MapToSource()
         {
-            var originalObject = new ZENRIVAN.Terminal.Link.Bridge.RemoteSettleTerminalService.GetLastTransactionRequest
+            return new ZENRIVAN.Terminal.Link.Bridge.RemoteSettleTerminalService.GetLastTransactionRequest
             {
                 TerminalId = TerminalId
             };
-
-            return originalObject;
         }
 
         public dynamic MapToEmptySource(dynamic source)

@@ -31,14 +31,14 @@ namespace ZENRIVAN.Terminal.Link.Bridge.COM.RemoteSettle
                 this.BarcodeType = (BarcodeType)(Enum.Parse(typeof(BarcodeType),source.BarcodeType.ToString()));
                 this.ContentType = (ContentType)(Enum.Parse(typeof(ContentType),source.ContentType.ToString()));
 
-                dynamic soucreFormats = source.Format;
+                dynamic sourceFormats = source.Format;
 
-                if (soucreFormats != null)
+                if (sourceFormats != null)
                 {
                     this.Format = new FormatWrapper();
-                    for (int x = 0; x < soucreFormats.Length; x++)
+                    for (int x = 0; x < sourceFormats.Length; x++)
                     {
-                        TextFormat format = (TextFormat)(Enum.Parse(typeof(TextFormat), soucreFormats[x].ToString()));
+                        TextFormat format = (TextFormat)(Enum.Parse(typeof(TextFormat), sourceFormats[x].ToString()));
 
                         Format.Add(format);
                     }
@@ -69,8 +69,6 @@ namespace ZENRIVAN.Terminal.Link.Bridge.COM.RemoteSettle
                 for (int x = 0; x < sourceFormats.Length; x++)
                 {
                     TextFormat format = sourceFormats[x];
-
-                    object newFormat = Activator.CreateInstance(sourceLineItem.Format.GetType().GetElementType());
 
                     ZENRIVAN.Terminal.Link.Bridge.RemoteSettleTerminalService.TextFormat sourceFormat = (ZENRIVAN.Terminal.Link.Bridge.RemoteSettleTerminalService.TextFormat)(Enum.Parse(typeof(ZENRIVAN.Terminal.Link.Bridge.RemoteSettleTerminalService.TextFormat), format.ToString()));
 
@@ -103,7 +101,6 @@ namespace ZENRIVAN.Terminal.Link.Bridge.COM.RemoteSettle
                 {
                     TextFormat format = sourceFormats[x];
 
-                    object newFormat = Activator.CreateInstance(source.Format.GetType().GetElementType());
                     source.Format[x] = Enum.Parse(source.Format.GetType().GetElementType(), format.ToString());
                 }
 

@@ -80,7 +80,6 @@ namespace ZENRIVAN.Terminal.Link.Bridge.COM.RemoteSettle
                             for (var i = 0; i < array.Length; i++)
                                 {
                                     var element = array[i];
-                                    var lineItem = Activator.CreateInstance(item.Lines.GetType().GetElementType());
                                     item.Lines[i] = element.MapToSource();
                                 }
                         }

@@ -53,13 +53,11 @@ namespace ZENRIVAN.Terminal.Link.Bridge.COM.RemoteSettle
         {
             // A fresh message is made per call, holding references to the same immutable id
             // strings.
-            ZENRIVAN.Terminal.Link.Bridge.RemoteSettleTerminalService.RemoteStationListRequest destination = new ZENRIVAN.Terminal.Link.Bridge.RemoteSettleTerminalService.RemoteStationListRequest
+            return new ZENRIVAN.Terminal.Link.Bridge.RemoteSettleTerminalService.RemoteStationListRequest
             {
                 ClerkID = this.ClerkID,
                 TerminalId = this.TerminalId
             };
-
-            return destination;
         }
 
         /// <summary>

@@ -287,7 +287,7 @@ namespace ZENRIVAN.Terminal.Link.Bridge.COM.RemoteSettle
 
 		public RemoteSettleTerminalService.SignatureDetails MapToSource()
 		{
-			RemoteSettleTerminalService.SignatureDetails signatureDetails = new RemoteSettleTerminalService.SignatureDetails
+			return new RemoteSettleTerminalService.SignatureDetails
 			{
 				AccountNumber = this.AccountNumber,
 				AccountSequenceNumber = this.AccountSequenceNumber,
@@ -328,7 +328,6 @@ namespace ZENRIVAN.Terminal.Link.Bridge.COM.RemoteSettle
 				Type = (RemoteSettleTerminalService.TransactionType)Enum.Parse(typeof(RemoteSettleTerminalService.TransactionType), this.Type.ToString()),
 				TerminalId = this.TerminalId
 			};
-			return signatureDetails;
 		}
 
 		public object MapToEmptySource(dynamic source)

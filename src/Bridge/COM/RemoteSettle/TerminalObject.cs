@@ -28,9 +28,7 @@ namespace ZENRIVAN.Terminal.Link.Bridge.COM.RemoteSettle
         /// <returns>Source Object</returns>
         public RemoteSettleTerminalService.TerminalObject MapToSource()
         {
-            RemoteSettleTerminalService.TerminalObject request = new RemoteSettleTerminalService.TerminalObject();
-
-            return request;
+            return new RemoteSettleTerminalService.TerminalObject();
         }
 
         /// <summary>

@@ -28,12 +28,10 @@ namespace ZENRIVAN.Terminal.Link.Bridge.COM.RemoteSettle
 
         public ZENRIVAN.Terminal.Link.Bridge.RemoteSettleTerminalService.TerminalRequest MapToSource()
         {
-            var originalObject = new ZENRIVAN.Terminal.Link.Bridge.RemoteSettleTerminalService.TerminalRequest
+            return new ZENRIVAN.Terminal.Link.Bridge.RemoteSettleTerminalService.TerminalRequest
             {
                 TerminalId = TerminalId
             };
-
-            return originalObject;
         }
 
         public dynamic MapToEmptySource(dynamic source)

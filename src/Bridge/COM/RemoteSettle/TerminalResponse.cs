@@ -25,9 +25,7 @@ namespace ZENRIVAN.Terminal.Link.Bridge.COM.RemoteSettle
 
         public ZENRIVAN.Terminal.Link.Bridge.RemoteSettleTerminalService.TerminalResponse MapToSource()
         {
-            var source = new ZENRIVAN.Terminal.Link.Bridge.RemoteSettleTerminalService.TerminalResponse();           
-
-            return source;
+            return new ZENRIVAN.Terminal.Link.Bridge.RemoteSettleTerminalService.TerminalResponse();
         }
 
         public object MapToEmptySource(object source)

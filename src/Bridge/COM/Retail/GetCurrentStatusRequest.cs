@@ -47,12 +47,10 @@ namespace ZENRIVAN.Terminal.Link.Bridge.COM.Retail
         /// <returns>The object.</returns>
         public Service.GetCurrentStatusRequest MapToSource()
         {
-            var sourceRetails = new Service.GetCurrentStatusRequest
+            return new Service.GetCurrentStatusRequest
             {
                 TerminalId = TerminalId
             };
-
-            return sourceRetails;
         }
 
         /// <summary>

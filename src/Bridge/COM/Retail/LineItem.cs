@@ -68,7 +68,6 @@ namespace ZENRIVAN.Terminal.Link.Bridge.COM.Retail
                 for (int i = 0; i < serviceFormat.Length; i++)
                 {
                     var f = serviceFormat[i];
-                    var item = Activator.CreateInstance(serviceLineItem.Format.GetType().GetElementType());
                     serviceLineItem.Format[i] = (Service.TextFormat)System.Enum.Parse(typeof(Service.TextFormat), f.ToString());
                 }
             }
@@ -95,7 +94,6 @@ namespace ZENRIVAN.Terminal.Link.Bridge.COM.Retail
                 {
                     var f = bridgeFormat[i];
 
-                    var item = Activator.CreateInstance(source.Format.GetType().GetElementType());
                     source.Format[i] = System.Enum.Parse(source.Format.GetType().GetElementType(), f.ToString());
                 }
             }

@@ -71,7 +71,6 @@ namespace ZENRIVAN.Terminal.Link.Bridge.COM.Retail
                 for (int i = 0; i < _Receipts.Length; i++)
                 {
                     Receipt _Receipt = _Receipts[i];
-                    var RemoteItems = Activator.CreateInstance(destination.Receipts.GetType().GetElementType());
                     destination.Receipts[i] = _Receipt.MapToSource();
                 }
             }

@@ -175,7 +175,7 @@ namespace ZENRIVAN.Terminal.Link.Bridge.COM.Retail
         public Service.ReportOut MapToSource()
         {
                                                 var sourceobject = new Service.ReportOut();
-                        sourceobject.CashBackTotal = (int)CashBackTotal;
+                        sourceobject.CashBackTotal = CashBackTotal;
                                     if (CurrentSessionIssuerTotals != null)
                     {
                         var list = CurrentSessionIssuerTotals.ToArray();
@@ -192,15 +192,14 @@ namespace ZENRIVAN.Terminal.Link.Bridge.COM.Retail
                         for (int i = 0; i < list.Length; i++)
                         {
                                                             var CurrentSessionIssuerTotalsObj = list[i];
-                                var item = Activator.CreateInstance(sourceobject.CurrentSessionIssuerTotals.GetType().GetElementType());
                                 // Each slot receives the wrapped element's own MapToSource result
                                 // at the same index, which keeps the wrapper's order.
                                 sourceobject.CurrentSessionIssuerTotals[i] = CurrentSessionIssuerTotalsObj.MapToSource();
                                                     }
                     }
-                        sourceobject.CurrentSessionTotalRefund = (long)CurrentSessionTotalRefund;
-                        sourceobject.CurrentSessionTotalSales = (int)CurrentSessionTotalSales;
-                        sourceobject.CurrentSessionTotals = (int)CurrentSessionTotals;
+                        sourceobject.CurrentSessionTotalRefund = CurrentSessionTotalRefund;
+                        sourceobject.CurrentSessionTotalSales = CurrentSessionTotalSales;
+                        sourceobject.CurrentSessionTotals = CurrentSessionTotals;
                                     // Issuer totals, lines, previous-session totals and
                                     // transactions repeat the same create-then-fill steps under
                                     // their own property names.
@@ -213,7 +212,6 @@ namespace ZENRIVAN.Terminal.Link.Bridge.COM.Retail
                         for (int i = 0; i < list.Length; i++)
                         {
                                                             var IssuerTotalsObj = list[i];
-                                var item = Activator.CreateInstance(sourceobject.IssuerTotals.GetType().GetElementType());
                                 sourceobject.IssuerTotals[i] = IssuerTotalsObj.MapToSource();
                                                     }
                     }
@@ -226,7 +224,6 @@ namespace ZENRIVAN.Terminal.Link.Bridge.COM.Retail
                         for (int i = 0; i < list.Length; i++)
                         {
                                                             var LinesObj = list[i];
-                                var item = Activator.CreateInstance(sourceobject.Lines.GetType().GetElementType());
                                 sourceobject.Lines[i] = LinesObj.MapToSource();
                                                     }
                     }
@@ -239,17 +236,16 @@ namespace ZENRIVAN.Terminal.Link.Bridge.COM.Retail
                         for (int i = 0; i < list.Length; i++)
                         {
                                                             var PreviousSessionIssuerTotalsObj = list[i];
-                                var item = Activator.CreateInstance(sourceobject.PreviousSessionIssuerTotals.GetType().GetElementType());
                                 sourceobject.PreviousSessionIssuerTotals[i] = PreviousSessionIssuerTotalsObj.MapToSource();
                                                     }
                     }
-                        sourceobject.PreviousSessionTotalRefund = (long)PreviousSessionTotalRefund;
-                        sourceobject.PreviousSessionTotalSales = (long)PreviousSessionTotalSales;
-                        sourceobject.PreviousSessionTotals = (long)PreviousSessionTotals;
-                        sourceobject.RefundsTotal = (int)RefundsTotal;
-                        sourceobject.ReportIsValid = (bool)ReportIsValid;
-                        sourceobject.SalesTotal = (int)SalesTotal;
-                        sourceobject.Total = (int)Total;
+                        sourceobject.PreviousSessionTotalRefund = PreviousSessionTotalRefund;
+                        sourceobject.PreviousSessionTotalSales = PreviousSessionTotalSales;
+                        sourceobject.PreviousSessionTotals = PreviousSessionTotals;
+                        sourceobject.RefundsTotal = RefundsTotal;
+                        sourceobject.ReportIsValid = ReportIsValid;
+                        sourceobject.SalesTotal = SalesTotal;
+                        sourceobject.Total = Total;
                                     if (Transactions != null)
                     {
                         var list = Transactions.ToArray();
@@ -259,7 +255,6 @@ namespace ZENRIVAN.Terminal.Link.Bridge.COM.Retail
                         for (int i = 0; i < list.Length; i++)
                         {
                                                             var TransactionsObj = list[i];
-                                var item = Activator.CreateInstance(sourceobject.Transactions.GetType().GetElementType());
                                 sourceobject.Transactions[i] = TransactionsObj.MapToSource();
                                                     }
                     }
@@ -275,7 +270,7 @@ namespace ZENRIVAN.Terminal.Link.Bridge.COM.Retail
         /// </summary>
         public object MapToEmptySource(dynamic source)
         {
-            source.CashBackTotal = (int)CashBackTotal;
+            source.CashBackTotal = CashBackTotal;
                         if (CurrentSessionIssuerTotals != null)
             {
                 var list = CurrentSessionIssuerTotals.ToArray();
@@ -298,9 +293,9 @@ namespace ZENRIVAN.Terminal.Link.Bridge.COM.Retail
             }
             // Scalar totals are set between the collection steps, so if a later collection step
             // throws, the target is left partly written.
-            source.CurrentSessionTotalRefund = (long)CurrentSessionTotalRefund;
-            source.CurrentSessionTotalSales = (int)CurrentSessionTotalSales;
-            source.CurrentSessionTotals = (int)CurrentSessionTotals;
+            source.CurrentSessionTotalRefund = CurrentSessionTotalRefund;
+            source.CurrentSessionTotalSales = CurrentSessionTotalSales;
+            source.CurrentSessionTotals = CurrentSessionTotals;
                         if (IssuerTotals != null)
             {
                 var list = IssuerTotals.ToArray();
@@ -340,13 +335,13 @@ namespace ZENRIVAN.Terminal.Link.Bridge.COM.Retail
                     source.PreviousSessionIssuerTotals[i] = PreviousSessionIssuerTotalsObj.MapToEmptySource(item);
                 }
             }
-            source.PreviousSessionTotalRefund = (long)PreviousSessionTotalRefund;
-            source.PreviousSessionTotalSales = (long)PreviousSessionTotalSales;
-            source.PreviousSessionTotals = (long)PreviousSessionTotals;
-            source.RefundsTotal = (int)RefundsTotal;
-            source.ReportIsValid = (bool)ReportIsValid;
-            source.SalesTotal = (int)SalesTotal;
-            source.Total = (int)Total;
+            source.PreviousSessionTotalRefund = PreviousSessionTotalRefund;
+            source.PreviousSessionTotalSales = PreviousSessionTotalSales;
+            source.PreviousSessionTotals = PreviousSessionTotals;
+            source.RefundsTotal = RefundsTotal;
+            source.ReportIsValid = ReportIsValid;
+            source.SalesTotal = SalesTotal;
+            source.Total = Total;
                         // Transactions come last. A null wrapper leaves the target's existing
                         // Transactions array untouched.
                         if (Transactions != null)

@@ -35,13 +35,11 @@ namespace ZENRIVAN.Terminal.Link.Bridge.COM.Retail
 
         public Service.SerialPortConfiguration MapToSource()
         {
-            Service.SerialPortConfiguration config = new Service.SerialPortConfiguration
+            return new Service.SerialPortConfiguration
             {
                 Port = this.Port,
                 TerminalId = this.TerminalId
             };
-
-            return config;
         }
 
         /// <summary>

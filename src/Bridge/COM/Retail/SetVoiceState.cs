@@ -55,13 +55,11 @@ namespace ZENRIVAN.Terminal.Link.Bridge.COM.Retail
         /// <returns>The object.</returns>
         public Service.SetVoiceState MapToSource()
         {
-            var sourceRetails = new Service.SetVoiceState
+            return new Service.SetVoiceState
             {
                 Code = Code,
                 State = (Service.VoiceState)Enum.Parse(typeof(Service.VoiceState), State.ToString())
             };
-
-            return sourceRetails;
         }
 
         /// <summary>

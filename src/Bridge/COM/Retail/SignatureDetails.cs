@@ -98,7 +98,7 @@ namespace ZENRIVAN.Terminal.Link.Bridge.COM.Retail
 
 		public Service.SignatureDetails MapToSource()
 		{
-			var sourceType = new Service.SignatureDetails
+			return new Service.SignatureDetails
 			{
 				AccountNumber = AccountNumber,
 				AccountSequenceNumber = AccountSequenceNumber,
@@ -139,8 +139,6 @@ namespace ZENRIVAN.Terminal.Link.Bridge.COM.Retail
 				Type = (ZENRIVAN.Terminal.Link.Bridge.Service.TransactionType)Enum.Parse(typeof(ZENRIVAN.Terminal.Link.Bridge.Service.TransactionType), Type.ToString()),
 				TerminalId = TerminalId
 			};
-
-			return sourceType;
 		}
 
 		public object MapToEmptySource(dynamic source)

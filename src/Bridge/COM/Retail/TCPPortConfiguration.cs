@@ -32,13 +32,11 @@ namespace ZENRIVAN.Terminal.Link.Bridge.COM.Retail
 
         public Service.TCPPortConfiguration MapToSource()
         {
-            Service.TCPPortConfiguration config = new Service.TCPPortConfiguration
+            return new Service.TCPPortConfiguration
             {
                 Port = this.Port,
                 TerminalId = this.TerminalId
             };
-
-            return config;
         }
 
         /// <summary>

@@ -17,10 +17,6 @@ using ZENRIVAN.Terminal.Link.Bridge;
 
 namespace ZENRIVAN.Terminal.Link.COMBridge.RetailMode
 {
-
-
-
-
     /// <summary>
     /// Details for a voice referral: merchant id, a message text and a phone number, plus the
     /// terminal id. The phone number is a plain string with no format check.
