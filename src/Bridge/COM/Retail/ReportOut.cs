@@ -77,17 +77,17 @@ namespace ZENRIVAN.Terminal.Link.Bridge.COM.Retail
         /// </summary>
         public void MapFromSource(dynamic source)
         {
-                                // A null source is logged and ignored, and every current value
-                                // stays in place instead of being reset.
-                                if (source == null) {
+            // A null source is logged and ignored, and every current value
+            // stays in place instead of being reset.
+            if (source == null) {
                 Logging.Instance.Error("Type ReportOut MapFromSource source object is null.");
                 return;
             }
-                                this.CashBackTotal = source.CashBackTotal;
-                                // A null array keeps whatever wrapper was set before. A non-null
-                                // array, even an empty one, replaces it, so an empty source array
-                                // yields an empty wrapper rather than null.
-                                if (source.CurrentSessionIssuerTotals != null)
+            this.CashBackTotal = source.CashBackTotal;
+            // A null array keeps whatever wrapper was set before. A non-null
+            // array, even an empty one, replaces it, so an empty source array
+            // yields an empty wrapper rather than null.
+            if (source.CurrentSessionIssuerTotals != null)
             {
                 CurrentSessionIssuerTotals = new IssuerTotalsWrapper();
                 // Length and the indexer are resolved at run time, so the source collection must
@@ -103,10 +103,10 @@ namespace ZENRIVAN.Terminal.Link.Bridge.COM.Retail
                     CurrentSessionIssuerTotals.Add(CurrentSessionIssuerTotalsGrandTotal);
                 }
             }
-                        this.CurrentSessionTotalRefund = source.CurrentSessionTotalRefund;
-                        this.CurrentSessionTotalSales = source.CurrentSessionTotalSales;
-                        this.CurrentSessionTotals = source.CurrentSessionTotals;
-                                if (source.IssuerTotals != null)
+            this.CurrentSessionTotalRefund = source.CurrentSessionTotalRefund;
+            this.CurrentSessionTotalSales = source.CurrentSessionTotalSales;
+            this.CurrentSessionTotals = source.CurrentSessionTotals;
+            if (source.IssuerTotals != null)
             {
                 IssuerTotals = new IssuerTotalsWrapper();
                 for (int i = 0; i < source.IssuerTotals.Length; i++)
@@ -117,9 +117,9 @@ namespace ZENRIVAN.Terminal.Link.Bridge.COM.Retail
                     IssuerTotals.Add(IssuerTotalsGrandTotal);
                 }
             }
-                // Report lines follow the same rebuild steps, with each element becoming a
-                // LineItem.
-                if (source.Lines != null)
+            // Report lines follow the same rebuild steps, with each element becoming a
+            // LineItem.
+            if (source.Lines != null)
             {
                 Lines = new LinesWrapper();
                 for (int i = 0; i < source.Lines.Length; i++)
@@ -130,7 +130,7 @@ namespace ZENRIVAN.Terminal.Link.Bridge.COM.Retail
                     Lines.Add(LinesLineItem);
                 }
             }
-                if (source.PreviousSessionIssuerTotals != null)
+            if (source.PreviousSessionIssuerTotals != null)
             {
                 PreviousSessionIssuerTotals = new IssuerTotalsWrapper();
                 for (int i = 0; i < source.PreviousSessionIssuerTotals.Length; i++)
@@ -141,20 +141,20 @@ namespace ZENRIVAN.Terminal.Link.Bridge.COM.Retail
                     PreviousSessionIssuerTotals.Add(PreviousSessionIssuerTotalsGrandTotal);
                 }
             }
-                        // The previous-session values are declared long here, while
-                        // current-session sales and totals are int. The binder must therefore find
-                        // an implicit conversion from whatever type the source holds.
-                        this.PreviousSessionTotalRefund = source.PreviousSessionTotalRefund;
-                        this.PreviousSessionTotalSales = source.PreviousSessionTotalSales;
-                        this.PreviousSessionTotals = source.PreviousSessionTotals;
-                        this.RefundsTotal = source.RefundsTotal;
-                        this.ReportIsValid = source.ReportIsValid;
-                        this.SalesTotal = source.SalesTotal;
-                        this.Total = source.Total;
-                                // Transactions are rebuilt last. If any element throws, the
-                                // members mapped before it are already overwritten, because
-                                // nothing is staged.
-                                if (source.Transactions != null)
+            // The previous-session values are declared long here, while
+            // current-session sales and totals are int. The binder must therefore find
+            // an implicit conversion from whatever type the source holds.
+            this.PreviousSessionTotalRefund = source.PreviousSessionTotalRefund;
+            this.PreviousSessionTotalSales = source.PreviousSessionTotalSales;
+            this.PreviousSessionTotals = source.PreviousSessionTotals;
+            this.RefundsTotal = source.RefundsTotal;
+            this.ReportIsValid = source.ReportIsValid;
+            this.SalesTotal = source.SalesTotal;
+            this.Total = source.Total;
+            // Transactions are rebuilt last. If any element throws, the
+            // members mapped before it are already overwritten, because
+            // nothing is staged.
+            if (source.Transactions != null)
             {
                 Transactions = new TransactionsWrapper();
                 for (int i = 0; i < source.Transactions.Length; i++)
@@ -174,93 +174,93 @@ namespace ZENRIVAN.Terminal.Link.Bridge.COM.Retail
         /// </summary>
         public Service.ReportOut MapToSource()
         {
-                                                var sourceobject = new Service.ReportOut();
-                        sourceobject.CashBackTotal = CashBackTotal;
-                                    if (CurrentSessionIssuerTotals != null)
-                    {
-                        var list = CurrentSessionIssuerTotals.ToArray();
-                        var listType = sourceobject.GetType();
-                        // The service property is found by its name string. If the property is
-                        // renamed on the service class, GetProperty returns null and the next line
-                        // throws a NullReferenceException.
-                        var listPropertyInfo = listType.GetProperty("CurrentSessionIssuerTotals");
-                        // Array.CreateInstance uses the property's declared element type, so the
-                        // array has exactly the type the service class expects. With two issuer
-                        // entries, it is a two-slot array whose slots hold their default value
-                        // until the loop fills them.
-                        listPropertyInfo.SetValue(sourceobject, Array.CreateInstance(listPropertyInfo.PropertyType.GetElementType(), list.Length), null);
-                        for (int i = 0; i < list.Length; i++)
-                        {
-                                                            var CurrentSessionIssuerTotalsObj = list[i];
-                                // Each slot receives the wrapped element's own MapToSource result
-                                // at the same index, which keeps the wrapper's order.
-                                sourceobject.CurrentSessionIssuerTotals[i] = CurrentSessionIssuerTotalsObj.MapToSource();
-                                                    }
-                    }
-                        sourceobject.CurrentSessionTotalRefund = CurrentSessionTotalRefund;
-                        sourceobject.CurrentSessionTotalSales = CurrentSessionTotalSales;
-                        sourceobject.CurrentSessionTotals = CurrentSessionTotals;
-                                    // Issuer totals, lines, previous-session totals and
-                                    // transactions repeat the same create-then-fill steps under
-                                    // their own property names.
-                                    if (IssuerTotals != null)
-                    {
-                        var list = IssuerTotals.ToArray();
-                        var listType = sourceobject.GetType();
-                        var listPropertyInfo = listType.GetProperty("IssuerTotals");
-                        listPropertyInfo.SetValue(sourceobject, Array.CreateInstance(listPropertyInfo.PropertyType.GetElementType(), list.Length), null);
-                        for (int i = 0; i < list.Length; i++)
-                        {
-                                                            var IssuerTotalsObj = list[i];
-                                sourceobject.IssuerTotals[i] = IssuerTotalsObj.MapToSource();
-                                                    }
-                    }
-                                    if (Lines != null)
-                    {
-                        var list = Lines.ToArray();
-                        var listType = sourceobject.GetType();
-                        var listPropertyInfo = listType.GetProperty("Lines");
-                        listPropertyInfo.SetValue(sourceobject, Array.CreateInstance(listPropertyInfo.PropertyType.GetElementType(), list.Length), null);
-                        for (int i = 0; i < list.Length; i++)
-                        {
-                                                            var LinesObj = list[i];
-                                sourceobject.Lines[i] = LinesObj.MapToSource();
-                                                    }
-                    }
-                                    if (PreviousSessionIssuerTotals != null)
-                    {
-                        var list = PreviousSessionIssuerTotals.ToArray();
-                        var listType = sourceobject.GetType();
-                        var listPropertyInfo = listType.GetProperty("PreviousSessionIssuerTotals");
-                        listPropertyInfo.SetValue(sourceobject, Array.CreateInstance(listPropertyInfo.PropertyType.GetElementType(), list.Length), null);
-                        for (int i = 0; i < list.Length; i++)
-                        {
-                                                            var PreviousSessionIssuerTotalsObj = list[i];
-                                sourceobject.PreviousSessionIssuerTotals[i] = PreviousSessionIssuerTotalsObj.MapToSource();
-                                                    }
-                    }
-                        sourceobject.PreviousSessionTotalRefund = PreviousSessionTotalRefund;
-                        sourceobject.PreviousSessionTotalSales = PreviousSessionTotalSales;
-                        sourceobject.PreviousSessionTotals = PreviousSessionTotals;
-                        sourceobject.RefundsTotal = RefundsTotal;
-                        sourceobject.ReportIsValid = ReportIsValid;
-                        sourceobject.SalesTotal = SalesTotal;
-                        sourceobject.Total = Total;
-                                    if (Transactions != null)
-                    {
-                        var list = Transactions.ToArray();
-                        var listType = sourceobject.GetType();
-                        var listPropertyInfo = listType.GetProperty("Transactions");
-                        listPropertyInfo.SetValue(sourceobject, Array.CreateInstance(listPropertyInfo.PropertyType.GetElementType(), list.Length), null);
-                        for (int i = 0; i < list.Length; i++)
-                        {
-                                                            var TransactionsObj = list[i];
-                                sourceobject.Transactions[i] = TransactionsObj.MapToSource();
-                                                    }
-                    }
-                        // This instance keeps no reference to the returned object, so the caller
-                        // may change it freely.
-                        return sourceobject;         
+            var sourceobject = new Service.ReportOut();
+            sourceobject.CashBackTotal = CashBackTotal;
+            if (CurrentSessionIssuerTotals != null)
+            {
+                var list = CurrentSessionIssuerTotals.ToArray();
+                var listType = sourceobject.GetType();
+                // The service property is found by its name string. If the property is
+                // renamed on the service class, GetProperty returns null and the next line
+                // throws a NullReferenceException.
+                var listPropertyInfo = listType.GetProperty("CurrentSessionIssuerTotals");
+                // Array.CreateInstance uses the property's declared element type, so the
+                // array has exactly the type the service class expects. With two issuer
+                // entries, it is a two-slot array whose slots hold their default value
+                // until the loop fills them.
+                listPropertyInfo.SetValue(sourceobject, Array.CreateInstance(listPropertyInfo.PropertyType.GetElementType(), list.Length), null);
+                for (int i = 0; i < list.Length; i++)
+                {
+                    var CurrentSessionIssuerTotalsObj = list[i];
+                    // Each slot receives the wrapped element's own MapToSource result
+                    // at the same index, which keeps the wrapper's order.
+                    sourceobject.CurrentSessionIssuerTotals[i] = CurrentSessionIssuerTotalsObj.MapToSource();
+                }
+            }
+            sourceobject.CurrentSessionTotalRefund = CurrentSessionTotalRefund;
+            sourceobject.CurrentSessionTotalSales = CurrentSessionTotalSales;
+            sourceobject.CurrentSessionTotals = CurrentSessionTotals;
+            // Issuer totals, lines, previous-session totals and
+            // transactions repeat the same create-then-fill steps under
+            // their own property names.
+            if (IssuerTotals != null)
+            {
+                var list = IssuerTotals.ToArray();
+                var listType = sourceobject.GetType();
+                var listPropertyInfo = listType.GetProperty("IssuerTotals");
+                listPropertyInfo.SetValue(sourceobject, Array.CreateInstance(listPropertyInfo.PropertyType.GetElementType(), list.Length), null);
+                for (int i = 0; i < list.Length; i++)
+                {
+                    var IssuerTotalsObj = list[i];
+                    sourceobject.IssuerTotals[i] = IssuerTotalsObj.MapToSource();
+                }
+            }
+            if (Lines != null)
+            {
+                var list = Lines.ToArray();
+                var listType = sourceobject.GetType();
+                var listPropertyInfo = listType.GetProperty("Lines");
+                listPropertyInfo.SetValue(sourceobject, Array.CreateInstance(listPropertyInfo.PropertyType.GetElementType(), list.Length), null);
+                for (int i = 0; i < list.Length; i++)
+                {
+                    var LinesObj = list[i];
+                    sourceobject.Lines[i] = LinesObj.MapToSource();
+                }
+            }
+            if (PreviousSessionIssuerTotals != null)
+            {
+                var list = PreviousSessionIssuerTotals.ToArray();
+                var listType = sourceobject.GetType();
+                var listPropertyInfo = listType.GetProperty("PreviousSessionIssuerTotals");
+                listPropertyInfo.SetValue(sourceobject, Array.CreateInstance(listPropertyInfo.PropertyType.GetElementType(), list.Length), null);
+                for (int i = 0; i < list.Length; i++)
+                {
+                    var PreviousSessionIssuerTotalsObj = list[i];
+                    sourceobject.PreviousSessionIssuerTotals[i] = PreviousSessionIssuerTotalsObj.MapToSource();
+                }
+            }
+            sourceobject.PreviousSessionTotalRefund = PreviousSessionTotalRefund;
+            sourceobject.PreviousSessionTotalSales = PreviousSessionTotalSales;
+            sourceobject.PreviousSessionTotals = PreviousSessionTotals;
+            sourceobject.RefundsTotal = RefundsTotal;
+            sourceobject.ReportIsValid = ReportIsValid;
+            sourceobject.SalesTotal = SalesTotal;
+            sourceobject.Total = Total;
+            if (Transactions != null)
+            {
+                var list = Transactions.ToArray();
+                var listType = sourceobject.GetType();
+                var listPropertyInfo = listType.GetProperty("Transactions");
+                listPropertyInfo.SetValue(sourceobject, Array.CreateInstance(listPropertyInfo.PropertyType.GetElementType(), list.Length), null);
+                for (int i = 0; i < list.Length; i++)
+                {
+                    var TransactionsObj = list[i];
+                    sourceobject.Transactions[i] = TransactionsObj.MapToSource();
+                }
+            }
+            // This instance keeps no reference to the returned object, so the caller
+            // may change it freely.
+            return sourceobject;
         }
 
         /// <summary>
@@ -271,7 +271,7 @@ namespace ZENRIVAN.Terminal.Link.Bridge.COM.Retail
         public object MapToEmptySource(dynamic source)
         {
             source.CashBackTotal = CashBackTotal;
-                        if (CurrentSessionIssuerTotals != null)
+            if (CurrentSessionIssuerTotals != null)
             {
                 var list = CurrentSessionIssuerTotals.ToArray();
                 // The runtime type of the target, not Service.ReportOut, drives the reflection.
@@ -296,7 +296,7 @@ namespace ZENRIVAN.Terminal.Link.Bridge.COM.Retail
             source.CurrentSessionTotalRefund = CurrentSessionTotalRefund;
             source.CurrentSessionTotalSales = CurrentSessionTotalSales;
             source.CurrentSessionTotals = CurrentSessionTotals;
-                        if (IssuerTotals != null)
+            if (IssuerTotals != null)
             {
                 var list = IssuerTotals.ToArray();
                 Type listType = source.GetType();
@@ -309,7 +309,7 @@ namespace ZENRIVAN.Terminal.Link.Bridge.COM.Retail
                     source.IssuerTotals[i] = IssuerTotalsObj.MapToEmptySource(item);
                 }
             }
-                        if (Lines != null)
+            if (Lines != null)
             {
                 var list = Lines.ToArray();
                 Type listType = source.GetType();
@@ -322,7 +322,7 @@ namespace ZENRIVAN.Terminal.Link.Bridge.COM.Retail
                     source.Lines[i] = LinesObj.MapToEmptySource(item);
                 }
             }
-                        if (PreviousSessionIssuerTotals != null)
+            if (PreviousSessionIssuerTotals != null)
             {
                 var list = PreviousSessionIssuerTotals.ToArray();
                 Type listType = source.GetType();
@@ -342,9 +342,9 @@ namespace ZENRIVAN.Terminal.Link.Bridge.COM.Retail
             source.ReportIsValid = ReportIsValid;
             source.SalesTotal = SalesTotal;
             source.Total = Total;
-                        // Transactions come last. A null wrapper leaves the target's existing
-                        // Transactions array untouched.
-                        if (Transactions != null)
+            // Transactions come last. A null wrapper leaves the target's existing
+            // Transactions array untouched.
+            if (Transactions != null)
             {
                 var list = Transactions.ToArray();
                 Type listType = source.GetType();
